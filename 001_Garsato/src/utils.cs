@@ -10,7 +10,7 @@ public class utils {
 			DoubleArray res = new DoubleArray();
 			// Reserving the full count up front avoids regrowth during add. An empty list yields
 			// an empty array, and a null list throws.
-			res.reserve((uint)list.Count);
+			res.reserve(list.Count);
 			foreach (double element in list) {
 				res.add(element); 
 			}
@@ -19,7 +19,7 @@ public class utils {
 
 	public static FloatArray makeArray(List<float> list) {
 			FloatArray res = new FloatArray();
-			res.reserve((uint)list.Count);
+			res.reserve(list.Count);
 			foreach (float element in list) {
 				res.add(element); 
 			}
@@ -28,7 +28,7 @@ public class utils {
 
 	public static IntArray makeArray(List<int> list) {
 			IntArray res = new IntArray();
-			res.reserve((uint)list.Count);
+			res.reserve(list.Count);
 			foreach (int element in list) {
 				res.add(element); 
 			}

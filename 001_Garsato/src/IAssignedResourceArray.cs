@@ -1,0 +1,59 @@
+namespace Garsato {
+
+using System;
+using System.Runtime.InteropServices;
+
+/// <summary>
+/// Wraps a native list of the resources assigned to a task.
+/// </summary>
+public class IAssignedResourceArray : IDisposable {
+  private HandleRef swigCPtr;
+  protected bool swigCMemOwn;
+
+  internal IAssignedResourceArray(IntPtr cPtr, bool cMemoryOwn) {
+    swigCMemOwn = cMemoryOwn;
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  internal static HandleRef getCPtr(IAssignedResourceArray obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+
+  ~IAssignedResourceArray() {
+    Dispose(false);
+  }
+
+  public void Dispose() {
+    Dispose(true);
+    GC.SuppressFinalize(this);
+  }
+
+  protected virtual void Dispose(bool disposing) {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          GarsatoAPIPINVOKE.delete_IAssignedResourceArray(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+    }
+  }
+
+  public int size() {
+    return GarsatoAPIPINVOKE.IAssignedResourceArray_size(swigCPtr);
+  }
+
+  public IAssignedResource at(int index) {
+    return new IAssignedResource(GarsatoAPIPINVOKE.IAssignedResourceArray_at(swigCPtr, index), true);
+  }
+
+  public IAssignedResource find(ID id) {
+    IAssignedResource ret = new IAssignedResource(GarsatoAPIPINVOKE.IAssignedResourceArray_find(swigCPtr, ID.getCPtr(id)), true);
+    if (GarsatoAPIPINVOKE.SWIGPendingException.Pending) throw GarsatoAPIPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+}
+
+}

@@ -1,0 +1,53 @@
+namespace Garsato {
+
+using System;
+using System.Runtime.InteropServices;
+
+/// <summary>
+/// Read-only view of a calendar of a project.
+/// </summary>
+public class ICalendar : IDisposable {
+  private HandleRef swigCPtr;
+  protected bool swigCMemOwn;
+
+  internal ICalendar(IntPtr cPtr, bool cMemoryOwn) {
+    swigCMemOwn = cMemoryOwn;
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  internal static HandleRef getCPtr(ICalendar obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+
+  ~ICalendar() {
+    Dispose(false);
+  }
+
+  public void Dispose() {
+    Dispose(true);
+    GC.SuppressFinalize(this);
+  }
+
+  protected virtual void Dispose(bool disposing) {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          GarsatoAPIPINVOKE.delete_ICalendar(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+    }
+  }
+
+  public ID getID() {
+    return new ID(GarsatoAPIPINVOKE.ICalendar_getID(swigCPtr), true);
+  }
+
+  public String getName() {
+    return new String(GarsatoAPIPINVOKE.ICalendar_getName(swigCPtr), true);
+  }
+
+}
+
+}
