@@ -29,7 +29,7 @@ internal partial class GarsatoAPIPINVOKE {
       return IntPtr.Zero;
     }
     active = p;
-    Rec d = new Rec("IProjectDocument"); d["Project"] = p; d["File"] = System.IO.Path.GetFullPath(f);
+    Rec d = new Rec("IProjectDocument"); d["Poject"] = p; d["File"] = System.IO.Path.GetFullPath(f);
     return H(d);
   }
   public static IntPtr ActiveProject_Get() { return H(active ?? new Prj()); }

@@ -67,6 +67,10 @@ internal partial class GarsatoAPIPINVOKE {
   /// <summary>A value read from a file, as the type a getter asks for.</summary>
   static object Parse(object v, string t) {
     if (v is Arr a && !t.EndsWith("Array")) v = a.Count > 0 ? a[0] : null;
+    if (v is Arr l && t.EndsWith("Array")) {
+      string e = t.Substring(t.StartsWith("I") && char.IsUpper(t[1]) && t != "IntArray" ? 1 : 0, t.Length - 5 - (t.StartsWith("I") && char.IsUpper(t[1]) && t != "IntArray" ? 1 : 0));
+      return e == "ID" || e.StartsWith("Point") || e == "Transform" ? new Arr(e, l.Select(x => Parse(x, e))) : v;
+    }
     if (!(v is string s)) return v;
     switch (t) {
       case "String": return s;

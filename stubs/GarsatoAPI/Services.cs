@@ -211,8 +211,8 @@ internal partial class GarsatoAPIPINVOKE {
   }
   public static void UserFieldCache_erase(HandleRef h, HandleRef key) { Cache(h)?.Remove(Str(key) ?? ""); }
   public static void UserFieldCache_clear(HandleRef h) { Cache(h)?.Clear(); }
-  /// <summary>The values kept under the key (borrowed), or null when there are none.</summary>
-  public static IntPtr UserFieldCache_find(HandleRef h, HandleRef key) { Rec c = Cache(h); return c != null && c.TryGetValue(Str(key) ?? "", out var a) ? H(a) : IntPtr.Zero; }
+  /// <summary>The values kept under the key (borrowed); none, an empty array.</summary>
+  public static IntPtr UserFieldCache_find(HandleRef h, HandleRef key) { Rec c = Cache(h); return H(c != null && c.TryGetValue(Str(key) ?? "", out var a) ? a : new Arr("UserFieldValueProps")); }
 
   // config, kept in the registry under the key given to InitConfig
   static string configKey = @"SOFTWARE\Garsato";
