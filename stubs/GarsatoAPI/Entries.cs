@@ -754,10 +754,10 @@ internal partial class GarsatoAPIPINVOKE {
   public static IntPtr INurbsCurve_getControlPoints(HandleRef h) { return G(h, "ControlPoints", "IPoint3DArray"); }
   public static int INurbsCurve_getDegree(HandleRef h) { return V<int>(h, "Degree"); }
   public static double INurbsCurve_getEndU(HandleRef h) { return V<double>(h, "EndU"); }
-  public static int INurbsCurve_getKnotCount(HandleRef h) { return V<int>(h, "KnotCount"); }
+  public static int INurbsCurve_getKnotCount(HandleRef h) { return Count(h, "Knots"); }
   public static IntPtr INurbsCurve_getKnots(HandleRef h) { return G(h, "Knots", "FloatArray"); }
   public static double INurbsCurve_getStartU(HandleRef h) { return V<double>(h, "StartU"); }
-  public static int INurbsCurve_getWeightCount(HandleRef h) { return V<int>(h, "WeightCount"); }
+  public static int INurbsCurve_getWeightCount(HandleRef h) { return Count(h, "Weights"); }
   public static IntPtr INurbsCurve_getWeights(HandleRef h) { return G(h, "Weights", "FloatArray"); }
   public static bool INurbsCurve_isValid(HandleRef h) { return Valid(h); }
   public static void INurbsSurface_copy(HandleRef h, HandleRef a) { Copy(h, a); }
@@ -766,11 +766,11 @@ internal partial class GarsatoAPIPINVOKE {
   public static int INurbsSurface_getCountV(HandleRef h) { return V<int>(h, "CountV"); }
   public static int INurbsSurface_getDegreeU(HandleRef h) { return V<int>(h, "DegreeU"); }
   public static int INurbsSurface_getDegreeV(HandleRef h) { return V<int>(h, "DegreeV"); }
-  public static int INurbsSurface_getKnotCountU(HandleRef h) { return V<int>(h, "KnotCountU"); }
-  public static int INurbsSurface_getKnotCountV(HandleRef h) { return V<int>(h, "KnotCountV"); }
+  public static int INurbsSurface_getKnotCountU(HandleRef h) { return Count(h, "KnotsU"); }
+  public static int INurbsSurface_getKnotCountV(HandleRef h) { return Count(h, "KnotsV"); }
   public static IntPtr INurbsSurface_getKnotsU(HandleRef h) { return G(h, "KnotsU", "FloatArray"); }
   public static IntPtr INurbsSurface_getKnotsV(HandleRef h) { return G(h, "KnotsV", "FloatArray"); }
-  public static int INurbsSurface_getWeightCount(HandleRef h) { return V<int>(h, "WeightCount"); }
+  public static int INurbsSurface_getWeightCount(HandleRef h) { return Count(h, "Weights"); }
   public static IntPtr INurbsSurface_getWeights(HandleRef h) { return G(h, "Weights", "FloatArray"); }
   public static bool INurbsSurface_isValid(HandleRef h) { return Valid(h); }
   public static IntPtr IObjectProperty_getID(HandleRef h) { return G(h, "ID", "ID"); }
@@ -789,10 +789,7 @@ internal partial class GarsatoAPIPINVOKE {
   public static IntPtr IPathKey_getTransform(HandleRef h) { return G(h, "Transform", "Transform"); }
   public static bool IPathKey_isValid(HandleRef h) { return Valid(h); }
   public static void IPathTimeline_copy(HandleRef h, HandleRef a) { Copy(h, a); }
-  public static int IPathTimeline_getEndTick(HandleRef h) { return V<int>(h, "EndTick"); }
   public static IntPtr IPathTimeline_getID(HandleRef h) { return G(h, "ID", "ID"); }
-  public static int IPathTimeline_getKeyFrameCount(HandleRef h) { return V<int>(h, "KeyFrameCount"); }
-  public static int IPathTimeline_getStartTick(HandleRef h) { return V<int>(h, "StartTick"); }
   public static bool IPathTimeline_isValid(HandleRef h) { return Valid(h); }
   public static void IPath_copy(HandleRef h, HandleRef a) { Copy(h, a); }
   public static IntPtr IPath_getID(HandleRef h) { return G(h, "ID", "ID"); }
@@ -808,7 +805,7 @@ internal partial class GarsatoAPIPINVOKE {
   public static int IPolyCylinder_getCapStyle(HandleRef h) { return V<int>(h, "CapStyle"); }
   public static IntPtr IPolyCylinder_getCenterLines(HandleRef h) { return G(h, "CenterLines", "IPoint3DArray"); }
   public static IntPtr IPolyCylinder_getRadii(HandleRef h) { return G(h, "Radii", "DoubleArray"); }
-  public static int IPolyCylinder_getRadiusCount(HandleRef h) { return V<int>(h, "RadiusCount"); }
+  public static int IPolyCylinder_getRadiusCount(HandleRef h) { return Count(h, "Radii"); }
   public static bool IPolyCylinder_isValid(HandleRef h) { return Valid(h); }
   public static void IPolygon_copy(HandleRef h, HandleRef a) { Copy(h, a); }
   public static IntPtr IPolygon_getPoints(HandleRef h) { return L(h, "Point", "IPoint3DArray"); }
@@ -1236,33 +1233,33 @@ internal partial class GarsatoAPIPINVOKE {
   public static int IUserGrid_getCountOfMinorColumns(HandleRef h) { return V<int>(h, "CountOfMinorColumns"); }
   public static int IUserGrid_getCountOfMinorRows(HandleRef h) { return V<int>(h, "CountOfMinorRows"); }
   public static int IUserGrid_getCountOfRows(HandleRef h) { return V<int>(h, "CountOfRows"); }
-  public static bool IUserGrid_getDrawByReferenceLines(HandleRef h) { return V<bool>(h, "DrawByReferenceLines"); }
-  public static bool IUserGrid_getDrawBySectors(HandleRef h) { return V<bool>(h, "DrawBySectors"); }
+  public static bool IUserGrid_getDrawByReferenceLines(HandleRef h) { return V<string>(h, "DrawBy") == "ReferenceLines"; }
+  public static bool IUserGrid_getDrawBySectors(HandleRef h) { return V<string>(h, "DrawBy") == "Sectors"; }
   public static bool IUserGrid_getDrawLabels(HandleRef h) { return V<bool>(h, "DrawLabels"); }
   public static bool IUserGrid_getDrawLabelsAlongX(HandleRef h) { return V<bool>(h, "DrawLabelsAlongX"); }
   public static bool IUserGrid_getDrawLabelsAlongY(HandleRef h) { return V<bool>(h, "DrawLabelsAlongY"); }
   public static bool IUserGrid_getDrawLabelsInCircle(HandleRef h) { return V<bool>(h, "DrawLabelsInCircle"); }
   public static bool IUserGrid_getFitGridInParentCell(HandleRef h) { return V<bool>(h, "FitGridInParentCell"); }
   public static float IUserGrid_getGridHeight(HandleRef h) { return V<float>(h, "GridHeight"); }
-  public static bool IUserGrid_getGridHeightIsAbsoluteValue(HandleRef h) { return V<bool>(h, "GridHeightIsAbsoluteValue"); }
-  public static bool IUserGrid_getGridHeightIsHeightOfGround(HandleRef h) { return V<bool>(h, "GridHeightIsHeightOfGround"); }
-  public static bool IUserGrid_getGridHeightIsParentGridHeight(HandleRef h) { return V<bool>(h, "GridHeightIsParentGridHeight"); }
-  public static bool IUserGrid_getGridHeightIsValueRelatedParentGridHeight(HandleRef h) { return V<bool>(h, "GridHeightIsValueRelatedParentGridHeight"); }
-  public static bool IUserGrid_getGridHeightIsZero(HandleRef h) { return V<bool>(h, "GridHeightIsZero"); }
+  public static bool IUserGrid_getGridHeightIsAbsoluteValue(HandleRef h) { return V<string>(h, "GridHeightIs") == "AbsoluteValue"; }
+  public static bool IUserGrid_getGridHeightIsHeightOfGround(HandleRef h) { return V<string>(h, "GridHeightIs") == "HeightOfGround"; }
+  public static bool IUserGrid_getGridHeightIsParentGridHeight(HandleRef h) { return V<string>(h, "GridHeightIs") == "ParentGridHeight"; }
+  public static bool IUserGrid_getGridHeightIsValueRelatedParentGridHeight(HandleRef h) { return V<string>(h, "GridHeightIs") == "ValueRelatedParentGridHeight"; }
+  public static bool IUserGrid_getGridHeightIsZero(HandleRef h) { return V<string>(h, "GridHeightIs") == "Zero"; }
   public static int IUserGrid_getGridHeightUnits(HandleRef h) { return V<int>(h, "GridHeightUnits"); }
   public static bool IUserGrid_getHideLabelsIfAnyPredecessorIsShown(HandleRef h) { return V<bool>(h, "HideLabelsIfAnyPredecessorIsShown"); }
   public static bool IUserGrid_getHideLabelsIfParentGridIsShown(HandleRef h) { return V<bool>(h, "HideLabelsIfParentGridIsShown"); }
   public static IntPtr IUserGrid_getID(HandleRef h) { return G(h, "ID", "ID"); }
   public static IntPtr IUserGrid_getLabelColour(HandleRef h) { return G(h, "LabelColour", "ColorRGB"); }
   public static float IUserGrid_getLabelHeight(HandleRef h) { return V<float>(h, "LabelHeight"); }
-  public static bool IUserGrid_getLabelHeightIsAbsoluteValue(HandleRef h) { return V<bool>(h, "LabelHeightIsAbsoluteValue"); }
-  public static bool IUserGrid_getLabelHeightIsPercentageOfCellSize(HandleRef h) { return V<bool>(h, "LabelHeightIsPercentageOfCellSize"); }
-  public static bool IUserGrid_getLabelHeightIsPercentageOfViewSize(HandleRef h) { return V<bool>(h, "LabelHeightIsPercentageOfViewSize"); }
+  public static bool IUserGrid_getLabelHeightIsAbsoluteValue(HandleRef h) { return V<string>(h, "LabelHeightIs") == "AbsoluteValue"; }
+  public static bool IUserGrid_getLabelHeightIsPercentageOfCellSize(HandleRef h) { return V<string>(h, "LabelHeightIs") == "PercentageOfCellSize"; }
+  public static bool IUserGrid_getLabelHeightIsPercentageOfViewSize(HandleRef h) { return V<string>(h, "LabelHeightIs") == "PercentageOfViewSize"; }
   public static int IUserGrid_getLabelHeightUnits(HandleRef h) { return V<int>(h, "LabelHeightUnits"); }
-  public static bool IUserGrid_getLabelsAlongXAreLetters(HandleRef h) { return V<bool>(h, "LabelsAlongXAreLetters"); }
-  public static bool IUserGrid_getLabelsAlongXAreNumbers(HandleRef h) { return V<bool>(h, "LabelsAlongXAreNumbers"); }
-  public static bool IUserGrid_getLabelsAlongYAreLetters(HandleRef h) { return V<bool>(h, "LabelsAlongYAreLetters"); }
-  public static bool IUserGrid_getLabelsAlongYAreNumbers(HandleRef h) { return V<bool>(h, "LabelsAlongYAreNumbers"); }
+  public static bool IUserGrid_getLabelsAlongXAreLetters(HandleRef h) { return V<string>(h, "LabelsAlongXAre") == "Letters"; }
+  public static bool IUserGrid_getLabelsAlongXAreNumbers(HandleRef h) { return V<string>(h, "LabelsAlongXAre") == "Numbers"; }
+  public static bool IUserGrid_getLabelsAlongYAreLetters(HandleRef h) { return V<string>(h, "LabelsAlongYAre") == "Letters"; }
+  public static bool IUserGrid_getLabelsAlongYAreNumbers(HandleRef h) { return V<string>(h, "LabelsAlongYAre") == "Numbers"; }
   public static IntPtr IUserGrid_getName(HandleRef h) { return G(h, "Name", "String"); }
   public static bool IUserGrid_getOffsetIsAbsoluteValue(HandleRef h) { return V<bool>(h, "OffsetIsAbsoluteValue"); }
   public static bool IUserGrid_getOffsetIsValueRelatedParentGridCell(HandleRef h) { return V<bool>(h, "OffsetIsValueRelatedParentGridCell"); }
@@ -1274,12 +1271,12 @@ internal partial class GarsatoAPIPINVOKE {
   public static bool IUserGrid_getReverseOrderAlongX(HandleRef h) { return V<bool>(h, "ReverseOrderAlongX"); }
   public static bool IUserGrid_getReverseOrderAlongY(HandleRef h) { return V<bool>(h, "ReverseOrderAlongY"); }
   public static float IUserGrid_getRotation(HandleRef h) { return V<float>(h, "Rotation"); }
-  public static bool IUserGrid_getRotationIsAbsoluteValue(HandleRef h) { return V<bool>(h, "RotationIsAbsoluteValue"); }
-  public static bool IUserGrid_getRotationIsValueRelatedParentGridRotation(HandleRef h) { return V<bool>(h, "RotationIsValueRelatedParentGridRotation"); }
+  public static bool IUserGrid_getRotationIsAbsoluteValue(HandleRef h) { return V<string>(h, "RotationIs") == "AbsoluteValue"; }
+  public static bool IUserGrid_getRotationIsValueRelatedParentGridRotation(HandleRef h) { return V<string>(h, "RotationIs") == "ValueRelatedParentGridRotation"; }
   public static bool IUserGrid_getShowLabelsAlways(HandleRef h) { return V<bool>(h, "ShowLabelsAlways"); }
   public static float IUserGrid_getSlope(HandleRef h) { return V<float>(h, "Slope"); }
-  public static bool IUserGrid_getSlopeIsAbsoluteValue(HandleRef h) { return V<bool>(h, "SlopeIsAbsoluteValue"); }
-  public static bool IUserGrid_getSlopeIsValueRelatedParentGridSlope(HandleRef h) { return V<bool>(h, "SlopeIsValueRelatedParentGridSlope"); }
+  public static bool IUserGrid_getSlopeIsAbsoluteValue(HandleRef h) { return V<string>(h, "SlopeIs") == "AbsoluteValue"; }
+  public static bool IUserGrid_getSlopeIsValueRelatedParentGridSlope(HandleRef h) { return V<string>(h, "SlopeIs") == "ValueRelatedParentGridSlope"; }
   public static float IUserGrid_getStepAlongX(HandleRef h) { return V<float>(h, "StepAlongX"); }
   public static int IUserGrid_getStepAlongXUnits(HandleRef h) { return V<int>(h, "StepAlongXUnits"); }
   public static float IUserGrid_getStepAlongY(HandleRef h) { return V<float>(h, "StepAlongY"); }
@@ -1415,9 +1412,9 @@ internal partial class GarsatoAPIPINVOKE {
   public static IntPtr MainGrid_getColourOfMinorLines(HandleRef h) { return G(h, "ColourOfMinorLines", "ColorRGB"); }
   public static int MainGrid_getCountOfMinorCells(HandleRef h) { return V<int>(h, "CountOfMinorCells"); }
   public static float MainGrid_getGridHeight(HandleRef h) { return V<float>(h, "GridHeight"); }
-  public static bool MainGrid_getGridHeightIsAbsoluteValue(HandleRef h) { return V<bool>(h, "GridHeightIsAbsoluteValue"); }
-  public static bool MainGrid_getGridHeightIsHeightOfGround(HandleRef h) { return V<bool>(h, "GridHeightIsHeightOfGround"); }
-  public static bool MainGrid_getGridHeightIsZero(HandleRef h) { return V<bool>(h, "GridHeightIsZero"); }
+  public static bool MainGrid_getGridHeightIsAbsoluteValue(HandleRef h) { return V<string>(h, "GridHeightIs") == "AbsoluteValue"; }
+  public static bool MainGrid_getGridHeightIsHeightOfGround(HandleRef h) { return V<string>(h, "GridHeightIs") == "HeightOfGround"; }
+  public static bool MainGrid_getGridHeightIsZero(HandleRef h) { return V<string>(h, "GridHeightIs") == "Zero"; }
   public static int MainGrid_getGridHeightUnits(HandleRef h) { return V<int>(h, "GridHeightUnits"); }
   public static float MainGrid_getStep(HandleRef h) { return V<float>(h, "Step"); }
   public static int MainGrid_getStepUnits(HandleRef h) { return V<int>(h, "StepUnits"); }
@@ -1526,10 +1523,10 @@ internal partial class GarsatoAPIPINVOKE {
   public static IntPtr NurbsCurve_getControlPoints(HandleRef h) { return G(h, "ControlPoints", "IPoint3DArray"); }
   public static int NurbsCurve_getDegree(HandleRef h) { return V<int>(h, "Degree"); }
   public static double NurbsCurve_getEndU(HandleRef h) { return V<double>(h, "EndU"); }
-  public static int NurbsCurve_getKnotCount(HandleRef h) { return V<int>(h, "KnotCount"); }
+  public static int NurbsCurve_getKnotCount(HandleRef h) { return Count(h, "Knots"); }
   public static IntPtr NurbsCurve_getKnots(HandleRef h) { return G(h, "Knots", "FloatArray"); }
   public static double NurbsCurve_getStartU(HandleRef h) { return V<double>(h, "StartU"); }
-  public static int NurbsCurve_getWeightCount(HandleRef h) { return V<int>(h, "WeightCount"); }
+  public static int NurbsCurve_getWeightCount(HandleRef h) { return Count(h, "Weights"); }
   public static IntPtr NurbsCurve_getWeights(HandleRef h) { return G(h, "Weights", "FloatArray"); }
   public static void NurbsCurve_setControlPoints(HandleRef h, HandleRef a) { S(h, "ControlPoints", a); }
   public static void NurbsCurve_setDegree(HandleRef h, int a) { S(h, "Degree", a); }
@@ -1544,11 +1541,11 @@ internal partial class GarsatoAPIPINVOKE {
   public static int NurbsSurface_getCountV(HandleRef h) { return V<int>(h, "CountV"); }
   public static int NurbsSurface_getDegreeU(HandleRef h) { return V<int>(h, "DegreeU"); }
   public static int NurbsSurface_getDegreeV(HandleRef h) { return V<int>(h, "DegreeV"); }
-  public static int NurbsSurface_getKnotCountU(HandleRef h) { return V<int>(h, "KnotCountU"); }
-  public static int NurbsSurface_getKnotCountV(HandleRef h) { return V<int>(h, "KnotCountV"); }
+  public static int NurbsSurface_getKnotCountU(HandleRef h) { return Count(h, "KnotsU"); }
+  public static int NurbsSurface_getKnotCountV(HandleRef h) { return Count(h, "KnotsV"); }
   public static IntPtr NurbsSurface_getKnotsU(HandleRef h) { return G(h, "KnotsU", "FloatArray"); }
   public static IntPtr NurbsSurface_getKnotsV(HandleRef h) { return G(h, "KnotsV", "FloatArray"); }
-  public static int NurbsSurface_getWeightCount(HandleRef h) { return V<int>(h, "WeightCount"); }
+  public static int NurbsSurface_getWeightCount(HandleRef h) { return Count(h, "Weights"); }
   public static IntPtr NurbsSurface_getWeights(HandleRef h) { return G(h, "Weights", "FloatArray"); }
   public static void NurbsSurface_setControlPoints(HandleRef h, HandleRef a) { S(h, "ControlPoints", a); }
   public static void NurbsSurface_setCountU(HandleRef h, int a) { S(h, "CountU", a); }
@@ -1578,10 +1575,7 @@ internal partial class GarsatoAPIPINVOKE {
   public static void PathTimeline_copy(HandleRef h, HandleRef a) { Copy(h, a); }
   public static IntPtr PathTimeline_create() { return N("PathTimeline"); }
   public static void PathTimeline_generateIDs(HandleRef h) { Gen(h); }
-  public static int PathTimeline_getEndTick(HandleRef h) { return V<int>(h, "EndTick"); }
   public static IntPtr PathTimeline_getID(HandleRef h) { return G(h, "ID", "ID"); }
-  public static int PathTimeline_getKeyFrameCount(HandleRef h) { return V<int>(h, "KeyFrameCount"); }
-  public static int PathTimeline_getStartTick(HandleRef h) { return V<int>(h, "StartTick"); }
   public static void PathTimeline_removeAllKeyFrames(HandleRef h) { RemoveAll(h, "KeyFrame"); }
   public static void PathTimeline_removeKeyFrame(HandleRef h, HandleRef a) { Remove(h, "KeyFrame", a); }
   public static void PathTimeline_setID(HandleRef h, HandleRef a) { S(h, "ID", a); }
@@ -1636,7 +1630,7 @@ internal partial class GarsatoAPIPINVOKE {
   public static int PolyCylinder_getCapStyle(HandleRef h) { return V<int>(h, "CapStyle"); }
   public static IntPtr PolyCylinder_getCenterLines(HandleRef h) { return G(h, "CenterLines", "IPoint3DArray"); }
   public static IntPtr PolyCylinder_getRadii(HandleRef h) { return G(h, "Radii", "DoubleArray"); }
-  public static int PolyCylinder_getRadiusCount(HandleRef h) { return V<int>(h, "RadiusCount"); }
+  public static int PolyCylinder_getRadiusCount(HandleRef h) { return Count(h, "Radii"); }
   public static void PolyCylinder_setCapStyle(HandleRef h, int a) { S(h, "CapStyle", a); }
   public static void PolyCylinder_setCenterLines(HandleRef h, HandleRef a) { S(h, "CenterLines", a); }
   public static void PolyCylinder_setRadii(HandleRef h, HandleRef a) { S(h, "Radii", a); }
@@ -2179,33 +2173,33 @@ internal partial class GarsatoAPIPINVOKE {
   public static int UserGrid_getCountOfMinorColumns(HandleRef h) { return V<int>(h, "CountOfMinorColumns"); }
   public static int UserGrid_getCountOfMinorRows(HandleRef h) { return V<int>(h, "CountOfMinorRows"); }
   public static int UserGrid_getCountOfRows(HandleRef h) { return V<int>(h, "CountOfRows"); }
-  public static bool UserGrid_getDrawByReferenceLines(HandleRef h) { return V<bool>(h, "DrawByReferenceLines"); }
-  public static bool UserGrid_getDrawBySectors(HandleRef h) { return V<bool>(h, "DrawBySectors"); }
+  public static bool UserGrid_getDrawByReferenceLines(HandleRef h) { return V<string>(h, "DrawBy") == "ReferenceLines"; }
+  public static bool UserGrid_getDrawBySectors(HandleRef h) { return V<string>(h, "DrawBy") == "Sectors"; }
   public static bool UserGrid_getDrawLabels(HandleRef h) { return V<bool>(h, "DrawLabels"); }
   public static bool UserGrid_getDrawLabelsAlongX(HandleRef h) { return V<bool>(h, "DrawLabelsAlongX"); }
   public static bool UserGrid_getDrawLabelsAlongY(HandleRef h) { return V<bool>(h, "DrawLabelsAlongY"); }
   public static bool UserGrid_getDrawLabelsInCircle(HandleRef h) { return V<bool>(h, "DrawLabelsInCircle"); }
   public static bool UserGrid_getFitGridInParentCell(HandleRef h) { return V<bool>(h, "FitGridInParentCell"); }
   public static float UserGrid_getGridHeight(HandleRef h) { return V<float>(h, "GridHeight"); }
-  public static bool UserGrid_getGridHeightIsAbsoluteValue(HandleRef h) { return V<bool>(h, "GridHeightIsAbsoluteValue"); }
-  public static bool UserGrid_getGridHeightIsHeightOfGround(HandleRef h) { return V<bool>(h, "GridHeightIsHeightOfGround"); }
-  public static bool UserGrid_getGridHeightIsParentGridHeight(HandleRef h) { return V<bool>(h, "GridHeightIsParentGridHeight"); }
-  public static bool UserGrid_getGridHeightIsValueRelatedParentGridHeight(HandleRef h) { return V<bool>(h, "GridHeightIsValueRelatedParentGridHeight"); }
-  public static bool UserGrid_getGridHeightIsZero(HandleRef h) { return V<bool>(h, "GridHeightIsZero"); }
+  public static bool UserGrid_getGridHeightIsAbsoluteValue(HandleRef h) { return V<string>(h, "GridHeightIs") == "AbsoluteValue"; }
+  public static bool UserGrid_getGridHeightIsHeightOfGround(HandleRef h) { return V<string>(h, "GridHeightIs") == "HeightOfGround"; }
+  public static bool UserGrid_getGridHeightIsParentGridHeight(HandleRef h) { return V<string>(h, "GridHeightIs") == "ParentGridHeight"; }
+  public static bool UserGrid_getGridHeightIsValueRelatedParentGridHeight(HandleRef h) { return V<string>(h, "GridHeightIs") == "ValueRelatedParentGridHeight"; }
+  public static bool UserGrid_getGridHeightIsZero(HandleRef h) { return V<string>(h, "GridHeightIs") == "Zero"; }
   public static int UserGrid_getGridHeightUnits(HandleRef h) { return V<int>(h, "GridHeightUnits"); }
   public static bool UserGrid_getHideLabelsIfAnyPredecessorIsShown(HandleRef h) { return V<bool>(h, "HideLabelsIfAnyPredecessorIsShown"); }
   public static bool UserGrid_getHideLabelsIfParentGridIsShown(HandleRef h) { return V<bool>(h, "HideLabelsIfParentGridIsShown"); }
   public static IntPtr UserGrid_getID(HandleRef h) { return G(h, "ID", "ID"); }
   public static IntPtr UserGrid_getLabelColour(HandleRef h) { return G(h, "LabelColour", "ColorRGB"); }
   public static float UserGrid_getLabelHeight(HandleRef h) { return V<float>(h, "LabelHeight"); }
-  public static bool UserGrid_getLabelHeightIsAbsoluteValue(HandleRef h) { return V<bool>(h, "LabelHeightIsAbsoluteValue"); }
-  public static bool UserGrid_getLabelHeightIsPercentageOfCellSize(HandleRef h) { return V<bool>(h, "LabelHeightIsPercentageOfCellSize"); }
-  public static bool UserGrid_getLabelHeightIsPercentageOfViewSize(HandleRef h) { return V<bool>(h, "LabelHeightIsPercentageOfViewSize"); }
+  public static bool UserGrid_getLabelHeightIsAbsoluteValue(HandleRef h) { return V<string>(h, "LabelHeightIs") == "AbsoluteValue"; }
+  public static bool UserGrid_getLabelHeightIsPercentageOfCellSize(HandleRef h) { return V<string>(h, "LabelHeightIs") == "PercentageOfCellSize"; }
+  public static bool UserGrid_getLabelHeightIsPercentageOfViewSize(HandleRef h) { return V<string>(h, "LabelHeightIs") == "PercentageOfViewSize"; }
   public static int UserGrid_getLabelHeightUnits(HandleRef h) { return V<int>(h, "LabelHeightUnits"); }
-  public static bool UserGrid_getLabelsAlongXAreLetters(HandleRef h) { return V<bool>(h, "LabelsAlongXAreLetters"); }
-  public static bool UserGrid_getLabelsAlongXAreNumbers(HandleRef h) { return V<bool>(h, "LabelsAlongXAreNumbers"); }
-  public static bool UserGrid_getLabelsAlongYAreLetters(HandleRef h) { return V<bool>(h, "LabelsAlongYAreLetters"); }
-  public static bool UserGrid_getLabelsAlongYAreNumbers(HandleRef h) { return V<bool>(h, "LabelsAlongYAreNumbers"); }
+  public static bool UserGrid_getLabelsAlongXAreLetters(HandleRef h) { return V<string>(h, "LabelsAlongXAre") == "Letters"; }
+  public static bool UserGrid_getLabelsAlongXAreNumbers(HandleRef h) { return V<string>(h, "LabelsAlongXAre") == "Numbers"; }
+  public static bool UserGrid_getLabelsAlongYAreLetters(HandleRef h) { return V<string>(h, "LabelsAlongYAre") == "Letters"; }
+  public static bool UserGrid_getLabelsAlongYAreNumbers(HandleRef h) { return V<string>(h, "LabelsAlongYAre") == "Numbers"; }
   public static IntPtr UserGrid_getName(HandleRef h) { return G(h, "Name", "String"); }
   public static bool UserGrid_getOffsetIsAbsoluteValue(HandleRef h) { return V<bool>(h, "OffsetIsAbsoluteValue"); }
   public static bool UserGrid_getOffsetIsValueRelatedParentGridCell(HandleRef h) { return V<bool>(h, "OffsetIsValueRelatedParentGridCell"); }
@@ -2217,12 +2211,12 @@ internal partial class GarsatoAPIPINVOKE {
   public static bool UserGrid_getReverseOrderAlongX(HandleRef h) { return V<bool>(h, "ReverseOrderAlongX"); }
   public static bool UserGrid_getReverseOrderAlongY(HandleRef h) { return V<bool>(h, "ReverseOrderAlongY"); }
   public static float UserGrid_getRotation(HandleRef h) { return V<float>(h, "Rotation"); }
-  public static bool UserGrid_getRotationIsAbsoluteValue(HandleRef h) { return V<bool>(h, "RotationIsAbsoluteValue"); }
-  public static bool UserGrid_getRotationIsValueRelatedParentGridRotation(HandleRef h) { return V<bool>(h, "RotationIsValueRelatedParentGridRotation"); }
+  public static bool UserGrid_getRotationIsAbsoluteValue(HandleRef h) { return V<string>(h, "RotationIs") == "AbsoluteValue"; }
+  public static bool UserGrid_getRotationIsValueRelatedParentGridRotation(HandleRef h) { return V<string>(h, "RotationIs") == "ValueRelatedParentGridRotation"; }
   public static bool UserGrid_getShowLabelsAlways(HandleRef h) { return V<bool>(h, "ShowLabelsAlways"); }
   public static float UserGrid_getSlope(HandleRef h) { return V<float>(h, "Slope"); }
-  public static bool UserGrid_getSlopeIsAbsoluteValue(HandleRef h) { return V<bool>(h, "SlopeIsAbsoluteValue"); }
-  public static bool UserGrid_getSlopeIsValueRelatedParentGridSlope(HandleRef h) { return V<bool>(h, "SlopeIsValueRelatedParentGridSlope"); }
+  public static bool UserGrid_getSlopeIsAbsoluteValue(HandleRef h) { return V<string>(h, "SlopeIs") == "AbsoluteValue"; }
+  public static bool UserGrid_getSlopeIsValueRelatedParentGridSlope(HandleRef h) { return V<string>(h, "SlopeIs") == "ValueRelatedParentGridSlope"; }
   public static float UserGrid_getStepAlongX(HandleRef h) { return V<float>(h, "StepAlongX"); }
   public static int UserGrid_getStepAlongXUnits(HandleRef h) { return V<int>(h, "StepAlongXUnits"); }
   public static float UserGrid_getStepAlongY(HandleRef h) { return V<float>(h, "StepAlongY"); }

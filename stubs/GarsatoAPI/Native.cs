@@ -188,6 +188,7 @@ internal partial class GarsatoAPIPINVOKE {
     if (i >= 0) a.RemoveAt(i);
     return i >= 0;
   }
+  static int Count(HandleRef h, string k) { Rec r = R(h); return r != null && r.TryGetValue(k, out var v) && v is Arr a ? a.Count : 0; }
   static void RemoveAll(HandleRef h, string k) { Rec r = R(h); if (r != null) List(r, k).Clear(); }
   static IntPtr L(HandleRef h, string k, string t) {
     Rec r = R(h);

@@ -54,6 +54,13 @@ internal partial class GarsatoAPIPINVOKE {
     return found;
   }
   static int Tick(object k) { return k is Rec r && r.TryGetValue("Tick", out var t) ? Convert.ToInt32(t) : 0; }
+  static int Ticks(HandleRef h, bool last) { Rec r = R(h); var t = r == null ? new int[0] : List(r, "KeyFrame").Select(Tick).ToArray(); return t.Length == 0 ? 0 : last ? t.Max() : t.Min(); }
+  public static int PathTimeline_getKeyFrameCount(HandleRef h) { return Count(h, "KeyFrame"); }
+  public static int IPathTimeline_getKeyFrameCount(HandleRef h) { return Count(h, "KeyFrame"); }
+  public static int PathTimeline_getStartTick(HandleRef h) { return Ticks(h, false); }
+  public static int IPathTimeline_getStartTick(HandleRef h) { return Ticks(h, false); }
+  public static int PathTimeline_getEndTick(HandleRef h) { return Ticks(h, true); }
+  public static int IPathTimeline_getEndTick(HandleRef h) { return Ticks(h, true); }
   public static IntPtr PathTimeline_getKeyFrame(HandleRef h, int i) { return KeyFrame(h, i); }
   public static IntPtr IPathTimeline_getKeyFrame(HandleRef h, int i) { return KeyFrame(h, i); }
   public static int PathTimeline_getKeyFrameIndexForTick(HandleRef h, int tick) { return KeyFrameFor(h, tick); }
