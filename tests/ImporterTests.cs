@@ -20,6 +20,7 @@ class TestImporter : G.Importer {
   }
 }
 
+[Collection("Config")]
 public class ImporterTests {
   static XElement Entity(XContainer x, string name) { return x.Descendants("Entity").Single(e => (string)e.Attribute("Name") == name); }
 

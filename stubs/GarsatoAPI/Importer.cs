@@ -372,7 +372,6 @@ internal partial class GarsatoAPIPINVOKE {
       if (File.Exists(file)) File.Delete(file);
       File.Move(tmp, file);
       Log(log, "Wrote " + file + ": " + x.Descendants("Entity").Count() + " entities");
-      Progressed();
       return true;
     } catch (Exception e) when (e is IOException || e is UnauthorizedAccessException || e is ArgumentException || e is NotSupportedException) {
       try { if (!string.IsNullOrEmpty(file)) File.Delete(file + ".tmp"); } catch (Exception) { }

@@ -125,7 +125,6 @@ internal partial class GarsatoAPIPINVOKE {
 
   // progress: a ProgressInterface keeps the director's delegates; SharedProgress shares a record by name
   static readonly Dictionary<string, Rec> shared = new Dictionary<string, Rec>();
-  static Rec lastShared;
   /// <summary>Calls the progress object as native code does: through its director when the subclass overrides the method.</summary>
   internal static void Report(object p, string label, int min, int max, int value) {
     Rec r = p as Rec;
@@ -139,8 +138,6 @@ internal partial class GarsatoAPIPINVOKE {
     try { ((Delegate)d).DynamicInvoke(s); } finally { lock (table) table.Remove(s); }
   }
   static Rec Memory(Rec p) { return p.TryGetValue("Memory", out var m) && m is string n && shared.TryGetValue(n, out var r) ? r : p; }
-  /// <summary>The writer moves the shared progress last created or opened to its end.</summary>
-  static void Progressed() { if (lastShared != null) lastShared["Progress"] = lastShared.TryGetValue("Max", out var m) ? m : 100; }
   public static IntPtr new_ProgressInterface() { return N("ProgressInterface"); }
   public static void ProgressInterface_director_connect(HandleRef h, ProgressInterface.SwigDelegateProgressInterface_0 d0, ProgressInterface.SwigDelegateProgressInterface_1 d1, ProgressInterface.SwigDelegateProgressInterface_2 d2) {
     Rec r = R(h); if (r == null) return; r["D0"] = d0; r["D1"] = d1; r["D2"] = d2;
@@ -156,7 +153,7 @@ internal partial class GarsatoAPIPINVOKE {
     if (p == null) return false;
     lock (shared) {
       if (!shared.ContainsKey(name)) { if (!create) return false; shared[name] = new Rec("Memory") { ["Label"] = "", ["Min"] = 0, ["Max"] = 100, ["Progress"] = 0 }; }
-      p["Memory"] = name; lastShared = shared[name];
+      p["Memory"] = name;
     }
     return true;
   }
