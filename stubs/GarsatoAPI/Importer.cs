@@ -12,7 +12,7 @@ using System.Xml.Linq;
 internal class Imp {
   public Dictionary<string, object> Opt = new Dictionary<string, object>();
   public Rec P = new Rec("Project");
-  public Stack<Rec> Ents = new Stack<Rec>(), Ress = new Stack<Rec>(), Tasks = new Stack<Rec>();
+  public Stack<Rec> Ents = new Stack<Rec>(), Ress = new Stack<Rec>(), Tasks = new Stack<Rec>(), Outside;
   public bool InLib, Exposing, DeleteEmpty;
   public List<string> Names = new List<string>();
   public List<string> TextureDirs = new List<string>();
@@ -132,9 +132,9 @@ internal partial class GarsatoAPIPINVOKE {
     if (m.DeleteEmpty && !HasContent(e, true)) Lst(Cur(m.Ents) ?? (m.InLib ? LibRoot(m) : m.P), "Entity").Remove(e);
   }
   static readonly string[] geometry = { "Polyline", "CircularArc", "EllipticalArc", "NurbsCurve", "NurbsSurface", "Polygon", "Shell", "Circle", "Ellipse",
-    "Sphere", "Cylinder", "Extrusion", "PolyCylinder", "Text", "Texture", "Image", "PolygonSoup", "PolyPolyline", "Mesh", "Tristrip" };
+    "Sphere", "Cylinder", "Extrusion", "PolyCylinder", "Text", "Texture", "Image", "PolygonSoup", "PolyPolyline", "Mesh", "Tristrip", "Include" };
   static bool HasContent(Rec e, bool recursively) {
-    return e.Values.Any(v => v is Arr a && a.Count > 0 && a[0] is Rec r && geometry.Contains(r.T)) || e.ContainsKey("Include") || recursively && Lst(e, "Entity").Cast<Rec>().Any(c => HasContent(c, true));
+    return e.Values.Any(v => v is Arr a && a.Count > 0 && a[0] is Rec r && geometry.Contains(r.T)) || recursively && Lst(e, "Entity").Cast<Rec>().Any(c => HasContent(c, true));
   }
   public static IntPtr Importer_CurrentEntity(HandleRef h) { return IdH(Cur(I(h).Ents)); }
   public static bool Importer_CurrentEntityIsExposed(HandleRef h) { Rec e = Cur(I(h).Ents); return e != null && e.ContainsKey("Exposed"); }
@@ -147,8 +147,9 @@ internal partial class GarsatoAPIPINVOKE {
     if (!(s.Length == 32 && Guid.TryParseExact(s, "N", out g))) using (var md5 = System.Security.Cryptography.MD5.Create()) g = new Guid(md5.ComputeHash(System.Text.Encoding.UTF8.GetBytes(s)));
     return H(new Id(g));
   }
-  public static void Importer_OpenIncludeLibrary(HandleRef h) { I(h).InLib = true; }
-  public static void Importer_CloseIncludeLibrary(HandleRef h) { I(h).InLib = false; }
+  /// <summary>Entities opened in the include library go to the library, whatever is open outside it.</summary>
+  public static void Importer_OpenIncludeLibrary(HandleRef h) { Imp m = I(h); if (m.InLib) return; m.Outside = m.Ents; m.Ents = new Stack<Rec>(); m.InLib = true; }
+  public static void Importer_CloseIncludeLibrary(HandleRef h) { Imp m = I(h); if (!m.InLib) return; m.Ents = m.Outside; m.InLib = false; }
   public static bool Importer_InIncludeLibrary(HandleRef h) { return I(h).InLib; }
   public static void Importer_StartGenerateExposedEntities(HandleRef h) { I(h).Exposing = true; }
   public static void Importer_StopGenerateExposedEntities(HandleRef h) { I(h).Exposing = false; }
@@ -173,7 +174,7 @@ internal partial class GarsatoAPIPINVOKE {
   public static void Importer_SetMaterial(HandleRef h, HandleRef m) { OnEntity(h, "Material", m); }
   public static void Importer_SetTextProperties(HandleRef h, HandleRef p) { OnEntity(h, "TextProperties", p); }
   public static void Importer_SetLineProperties(HandleRef h, HandleRef p) { OnEntity(h, "LineProperties", p); }
-  public static void Importer_InsertInclude(HandleRef h, HandleRef i) { OnEntity(h, "Include", i); }
+  public static void Importer_InsertInclude(HandleRef h, HandleRef i) { Geo(h, i); }
   public static void Importer_InsertPolyline(HandleRef h, HandleRef g) { Geo(h, g); }
   public static void Importer_InsertCircularArc(HandleRef h, HandleRef g) { Geo(h, g); }
   public static void Importer_InsertEllipticalArc(HandleRef h, HandleRef g) { Geo(h, g); }

@@ -107,6 +107,7 @@ public partial class ExportSettingsForm : Form
     private void buttonCancel_Click(object sender, System.EventArgs e)
     {
         Settings.Default.Save();
+        this.DialogResult = DialogResult.OK;
         this.Close();
         return;
     }

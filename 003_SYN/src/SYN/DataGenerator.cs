@@ -4,9 +4,14 @@ using Autodesk.Revit.DB;
 using System.Collections.Generic;
 using System.Linq;
 using Application = Autodesk.Revit.ApplicationServices.Application;
+using Document = Autodesk.Revit.DB.Document;
+using View = Autodesk.Revit.DB.View;
+using Mesh = Autodesk.Revit.DB.Mesh;
+using Ellipse = Autodesk.Revit.DB.Ellipse;
+using Transaction = Autodesk.Revit.DB.Transaction;
+using String = System.String;
 using Garsato;
 using Autodesk.Revit.DB.Architecture;
-using Autodesk.Revit.UI.Selection;
 using System.Collections;
 
 namespace SYN
@@ -191,10 +196,10 @@ namespace SYN
                 m_Writer = new SaveDataAsSP(fileName);
 
                 //create
-                m_Writer.CreateFile();
+                bool created = m_Writer.CreateFile();
 
                 //write
-                if (ImportInternal() && WriteSPFile(fileName))
+                if (created && ImportInternal() && WriteSPFile(fileName))
                 {
                     genStatus = GeneratorStatus.SUCCESS;
                 }
@@ -229,7 +234,7 @@ namespace SYN
         {
             // Units are set before any entity is opened. Geometry and elevations are written in
             // Revit internal units throughout.
-            SetUnits(ExternalDistanceUnitType.METRES);
+            SetUnits(ExternalDistanceUnitType.EX_METERS);
 
             string projectName = m_ActiveDocument.Title;
             // The title takes priority. The project information name is used only when the title
@@ -1118,6 +1123,7 @@ namespace SYN
                     }
 
                     OpenEntity(FilterName(element.Name), elementStr);
+                    AddItemToFilters(element.Id);
                     // One element can map to several Synchro ids. A missing UniqueId key throws
                     // here, outside the per-id try, and aborts the export through SaveSPFile.
                     foreach(Garsato.ID synId in m_uidToSynchroId[elementStr])
@@ -1130,12 +1136,12 @@ namespace SYN
                             ImportElementParameters(m_currentDocument, element);
                             if (element.UniqueId.Length > 0)
                             {
-                                ID UIDID = AddEntityUserField(UserFieldType.USERFIELD_ENTITY, "UID", "", "");
+                                ID UIDID = AddEntityUserField(UserFieldType.UF_STRING, "UID", "", "");
                                 AddEntityUserFieldStringValue(UIDID, element.UniqueId);
                             }
                             if (element.Id.ToString().Length > 0)
                             {
-                                ID UIDID = AddEntityUserField(UserFieldType.USERFIELD_ENTITY, "ElementID", "", "");
+                                ID UIDID = AddEntityUserField(UserFieldType.UF_STRING, "ElementID", "", "");
                                 AddEntityUserFieldStringValue(UIDID, element.Id.ToString());
                             }
 
@@ -1149,12 +1155,12 @@ namespace SYN
                             {
                                 if (supElementTop != null)
                                 {
-                                    ID UIDID = AddEntityUserField(UserFieldType.USERFIELD_ENTITY, "TopSuperComponentID", "", "");
+                                    ID UIDID = AddEntityUserField(UserFieldType.UF_STRING, "TopSuperComponentID", "", "");
                                     AddEntityUserFieldStringValue(UIDID, supElementTop.Id.ToString());
                                 }
                                 if (supElementDirect != null)
                                 {
-                                    ID UIDID = AddEntityUserField(UserFieldType.USERFIELD_ENTITY, "SuperComponentID", "", "");
+                                    ID UIDID = AddEntityUserField(UserFieldType.UF_STRING, "SuperComponentID", "", "");
                                     AddEntityUserFieldStringValue(UIDID, supElementDirect.Id.ToString());
                                 }
                             }
@@ -1196,7 +1202,7 @@ namespace SYN
 
                             if (element.UniqueId.Length > 0)
                             {
-                                ID UIDID = AddEntityUserField(UserFieldType.USERFIELD_ENTITY, "UID", "", "");
+                                ID UIDID = AddEntityUserField(UserFieldType.UF_STRING, "UID", "", "");
                                 AddEntityUserFieldStringValue(UIDID, element.UniqueId);
                             }
                             AddItemToFilters(element.Id);
@@ -1940,7 +1946,7 @@ namespace SYN
                 return;
             }
 
-            ID id = AddEntityUserField(UserFieldType.USERFIELD_ENTITY, name, "", "");
+            ID id = AddEntityUserField(UserFieldType.UF_STRING, name, "", "");
             AddEntityUserFieldStringValue(id, value);
         }
 
@@ -1996,7 +2002,7 @@ namespace SYN
                         // Doubles are converted from internal units into the display unit the host
                         // document uses for that data type.
                         double dataVal = Autodesk.Revit.DB.UnitUtils.ConvertFromInternalUnits(item.Value.AsDouble(), fo.GetUnitTypeId());
-                        userFieldId = AddEntityUserFieldWrapper(UserFieldType.USERFIELD_FLOAT, ref name);
+                        userFieldId = AddEntityUserFieldWrapper(UserFieldType.UF_FLOAT, ref name);
                         AddEntityUserFieldFloatValue(userFieldId, dataVal);
                         break;
                     case StorageType.ElementId:
@@ -2012,7 +2018,7 @@ namespace SYN
                     case StorageType.Integer:
                         if (item.Value.Definition.GetDataType() == Autodesk.Revit.DB.SpecTypeId.Boolean.YesNo)
                         {
-                            userFieldId = AddEntityUserFieldWrapper(UserFieldType.USERFIELD_BOOL, ref name);
+                            userFieldId = AddEntityUserFieldWrapper(UserFieldType.UF_BOOL, ref name);
                             {
                                 if (item.Value.AsInteger() == 0)
                                 {
@@ -2028,7 +2034,7 @@ namespace SYN
                         }
                         else
                         {
-                            if (name == "Workset")
+                            if (item.Value.Definition.Name == "Workset")
                             {
                                 // Integer workset parameters are written as the workset's name,
                                 // not as its number.
@@ -2038,12 +2044,12 @@ namespace SYN
                                     continue;
                                 }
 
-                                ID UIDID = AddEntityUserFieldWrapper(UserFieldType.USERFIELD_ENTITY, ref name);
+                                ID UIDID = AddEntityUserFieldWrapper(UserFieldType.UF_STRING, ref name);
                                 AddEntityUserFieldStringValue(UIDID, workset.Name);
                                 continue;
                             }
 
-                            userFieldId = AddEntityUserFieldWrapper(UserFieldType.USERFIELD_INTEGER, ref name);
+                            userFieldId = AddEntityUserFieldWrapper(UserFieldType.UF_INTEGER, ref name);
                             data += item.Value.AsInteger().ToString();
                             AddEntityUserFieldIntegerValue(userFieldId, item.Value.AsInteger());
                         }
@@ -2095,7 +2101,7 @@ namespace SYN
                 {
                     if (useValue && !skipParameter(name))
                     {
-                        ID id = AddEntityUserFieldWrapper(UserFieldType.USERFIELD_ENTITY, ref name);
+                        ID id = AddEntityUserFieldWrapper(UserFieldType.UF_STRING, ref name);
                         AddEntityUserFieldStringValue(id, data);
                     }
                 }
@@ -2188,7 +2194,7 @@ namespace SYN
         {
             // The same field name can arrive with a different value type. The type name is
             // appended in that case, so each user field name maps to one type. For example, "Mark"
-            // first stored as FLOAT and later as ENTITY becomes "Mark.USERFIELD_ENTITY".
+            // first stored as FLOAT and later as STRING becomes "Mark.UF_STRING".
             if (m_UserFieldTypes.ContainsKey(name) && m_UserFieldTypes[name] != type)
             {
                 name = name + "." + type.ToString();
@@ -2387,7 +2393,7 @@ namespace SYN
             camera.setPosition(new Point3D(viewOrientation.EyePosition.X, viewOrientation.EyePosition.Y, viewOrientation.EyePosition.Z));
             camera.setUp(new Point3D(viewOrientation.UpDirection.X, viewOrientation.UpDirection.Y, viewOrientation.UpDirection.Z));
             camera.setForwards(new Point3D(viewOrientation.ForwardDirection.X, viewOrientation.ForwardDirection.Y, viewOrientation.ForwardDirection.Z));
-            camera.setProjectionMode(CameraProjectionMode.ORTHOGONAL);
+            camera.setProjectionMode(CameraProjectionMode.ISOMETRIC);
             SetCamera(camera);
 
             // Process levels and setup viewpoints
@@ -2492,11 +2498,11 @@ namespace SYN
                 Garsato.Entity3DFilter filter = new Garsato.Entity3DFilter();
                 filter.generateIDs();
                 filter.setName(name.Key);
-                filter.setPolarity(FilterPolarity.INCLUDE); ;
+                filter.setPolarity(FilterPolarity.INCLUDE_MATCHES); ;
                 Garsato.Entity3DSubFilter subfilter = new Garsato.Entity3DSubFilter();
                 subfilter.generateIDs();
                 subfilter.setInUse(true);
-                subfilter.setPolarity(FilterPolarity.INCLUDE);
+                subfilter.setPolarity(FilterPolarity.INCLUDE_MATCHES);
                 filter.set3DFilter(subfilter);
                 ID filterID = Add3DFilter(filter, "");
                 if (filterID.isValid() && !filterID.isNULL())

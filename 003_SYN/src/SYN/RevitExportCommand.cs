@@ -1,9 +1,7 @@
 using Autodesk.Revit.Attributes;
 using Autodesk.Revit.DB;
-using Autodesk.Revit.Exceptions;
 using Autodesk.Revit.UI;
 using System.Windows.Forms;
-using SynchroCS;
 using SYN.Properties;
 using System.Security.Principal;
 

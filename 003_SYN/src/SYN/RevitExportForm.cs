@@ -1,6 +1,5 @@
 using Autodesk.Revit.DB;
 using Autodesk.Revit.UI;
-using SYN.Helper;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -166,13 +165,13 @@ namespace SYN
                 try
                 {
                     // Casting an int to an enum never throws, even out of range. The
-                    // STATIC_EXTERNAL fallback runs only when reading the setting or the setter
+                    // EQUIPMENT fallback runs only when reading the setting or the setter
                     // throws.
                     this.m_Generator.SetDefaultResourceTypeOnImport((Garsato.ResourceType)Settings.Default.s_comboResourceTypeSelectedIndex);
                 }
                 catch (Exception)
                 {
-                    this.m_Generator.SetDefaultResourceTypeOnImport(Garsato.ResourceType.STATIC_EXTERNAL);
+                    this.m_Generator.SetDefaultResourceTypeOnImport(Garsato.ResourceType.EQUIPMENT);
                 }
 
                 DataGenerator.GeneratorStatus result = this.m_Generator.SaveSPFile(fileName);
@@ -190,7 +189,7 @@ namespace SYN
 
                 this.DialogResult = DialogResult.OK;
                 this.Close();
-                return DialogResult.Cancel;
+                return DialogResult.OK;
             }
             else
             {

@@ -3,8 +3,8 @@ using System.Windows.Forms;
 using Autodesk.Revit;
 using Autodesk.Revit.UI;
 using Autodesk.Revit.DB;
-using Autodesk.Revit.DB.Events;
 using Autodesk.Revit.Attributes;
+using MELRONO;
 
 namespace SYN {
     [Transaction(TransactionMode.Manual)]

@@ -1,7 +1,7 @@
 namespace SYN.Properties {
     
     
-    internal sealed class Settings {
+    internal sealed partial class Settings {
         
         public Settings() {
         }
