@@ -23,8 +23,9 @@ internal partial class GarsatoAPIPINVOKE {
   static Imp I(HandleRef h) { return O<Imp>(h) ?? new Imp(false); }
   static string Str(HandleRef h) { return h.Handle == IntPtr.Zero ? null : O(h) as string; }
   static Id NewId() { return new Id(Guid.NewGuid()); }
+  /// <summary>A record added without an ID (or with the null ID) gets a new one.</summary>
+  static void EnsureId(Rec r) { if (!(r.TryGetValue("ID", out var id) && IdOf(id) is Id i && i.g != Guid.Empty)) r["ID"] = NewId(); }
   static IntPtr IdH(Rec r) { return H(Cl(r != null && r.TryGetValue("ID", out var v) ? v : new Id(Guid.Empty))); }
-  static Arr Lst(Rec r, string k) { return List(r, k); }
 
   internal static void Defaults(Imp m) {
     var d = m.Opt; d.Clear();
@@ -88,12 +89,11 @@ internal partial class GarsatoAPIPINVOKE {
 
   // project-wide settings
   public static void Importer_SetUnits(HandleRef h, int v) { I(h).P["units"] = ((ExternalDistanceUnitType)v).ToString(); }
-  public static void Importer_SetVirtualOrigin(HandleRef h, HandleRef p) { S1(I(h).P, "VirtualOrigin", p); }
-  public static void Importer_SetCamera(HandleRef h, HandleRef c) { S1(I(h).P, "Camera", c); }
-  public static void Importer_SetWorkspaceMaterial(HandleRef h, HandleRef m) { S1(I(h).P, "WorkspaceMaterial", m); }
+  public static void Importer_SetVirtualOrigin(HandleRef h, HandleRef p) { Store(I(h).P, "VirtualOrigin", p); }
+  public static void Importer_SetCamera(HandleRef h, HandleRef c) { Store(I(h).P, "Camera", c); }
+  public static void Importer_SetWorkspaceMaterial(HandleRef h, HandleRef m) { Store(I(h).P, "WorkspaceMaterial", m); }
   public static IntPtr Importer_GetWorkspaceMaterial(HandleRef h) { return H(Cl(I(h).P.TryGetValue("WorkspaceMaterial", out var m) ? m : New("Material"))); }
   public static void Importer_AddTextureFilesLocation(HandleRef h, HandleRef p) { string s = Str(p); if (s != null) I(h).TextureDirs.Add(s); }
-  static void S1(Rec r, string k, HandleRef v) { if (v.Handle == IntPtr.Zero) Fail(new ArgumentNullException(k)); else r[k] = Cl(O(v)); }
 
   /// <summary>A texture file is found as named or in a texture location; a missing file is refused.</summary>
   public static bool Importer_ImportTexture(HandleRef h, HandleRef file, HandleRef id, HandleRef name) {
@@ -101,7 +101,7 @@ internal partial class GarsatoAPIPINVOKE {
     string path = new[] { f }.Concat(m.TextureDirs.Select(d => System.IO.Path.Combine(d, System.IO.Path.GetFileName(f)))).FirstOrDefault(File.Exists);
     if (path == null) return false;
     Rec t = new Rec("Texture"); t["ID"] = Cl(O(id)); t["Name"] = Str(name); t["File"] = System.IO.Path.GetFullPath(path);
-    Lst(m.P, "Texture").Add(t);
+    List(m.P, "Texture").Add(t);
     return true;
   }
 
@@ -114,7 +114,7 @@ internal partial class GarsatoAPIPINVOKE {
     if (name != null) e["Name"] = name;
     if (uid != null) e["UID"] = uid;
     if (m.Exposing) e["Exposed"] = true;
-    Lst(Cur(m.Ents) ?? (m.InLib ? LibRoot(m) : m.P), "Entity").Add(e);
+    List(Cur(m.Ents) ?? (m.InLib ? LibRoot(m) : m.P), "Entity").Add(e);
     m.Ents.Push(e);
     return H(Cl(e["ID"]));
   }
@@ -129,17 +129,17 @@ internal partial class GarsatoAPIPINVOKE {
     Imp m = I(h);
     if (m.Ents.Count == 0) return;
     Rec e = m.Ents.Pop();
-    if (m.DeleteEmpty && !HasContent(e, true)) Lst(Cur(m.Ents) ?? (m.InLib ? LibRoot(m) : m.P), "Entity").Remove(e);
+    if (m.DeleteEmpty && !HasContent(e, true)) List(Cur(m.Ents) ?? (m.InLib ? LibRoot(m) : m.P), "Entity").Remove(e);
   }
   static readonly string[] geometry = { "Polyline", "CircularArc", "EllipticalArc", "NurbsCurve", "NurbsSurface", "Polygon", "Shell", "Circle", "Ellipse",
     "Sphere", "Cylinder", "Extrusion", "PolyCylinder", "Text", "Texture", "Image", "PolygonSoup", "PolyPolyline", "Mesh", "Tristrip", "Include" };
   static bool HasContent(Rec e, bool recursively) {
-    return e.Values.Any(v => v is Arr a && a.Count > 0 && a[0] is Rec r && geometry.Contains(r.T)) || recursively && Lst(e, "Entity").Cast<Rec>().Any(c => HasContent(c, true));
+    return e.Values.Any(v => v is Arr a && a.Count > 0 && a[0] is Rec r && geometry.Contains(r.T)) || recursively && List(e, "Entity").Cast<Rec>().Any(c => HasContent(c, true));
   }
   public static IntPtr Importer_CurrentEntity(HandleRef h) { return IdH(Cur(I(h).Ents)); }
   public static bool Importer_CurrentEntityIsExposed(HandleRef h) { Rec e = Cur(I(h).Ents); return e != null && e.ContainsKey("Exposed"); }
   public static bool Importer_CurrentEntityHasEffectiveGeometries(HandleRef h, bool recursively) { Rec e = Cur(I(h).Ents); return e != null && HasContent(e, recursively); }
-  public static bool Importer_CurrentEntityHasEffectiveSubEntities(HandleRef h) { Rec e = Cur(I(h).Ents); return e != null && Lst(e, "Entity").Count > 0; }
+  public static bool Importer_CurrentEntityHasEffectiveSubEntities(HandleRef h) { Rec e = Cur(I(h).Ents); return e != null && List(e, "Entity").Count > 0; }
   /// <summary>The ID is the 128-bit hash itself (32 hex digits), or an MD5 of the text given.</summary>
   public static IntPtr Importer_MakeIdFromHash(HandleRef h, HandleRef hash) {
     string s = Str(hash) ?? "";
@@ -156,18 +156,18 @@ internal partial class GarsatoAPIPINVOKE {
   public static bool Importer_GenerateExposedEntities(HandleRef h) { return I(h).Exposing; }
   public static void Importer_MarkEntityAsWorkspace(HandleRef h, HandleRef id) { Rec e = FindEnt(I(h).P, O<Id>(id)); if (e != null) e["Workspace"] = true; else Fail(new ArgumentException("no entity with this ID")); }
   static Rec FindEnt(Rec r, Id id) {
-    foreach (Rec e in Lst(r, "Entity")) { if (Eq(e["ID"], id)) return e; Rec f = FindEnt(e, id); if (f != null) return f; }
+    foreach (Rec e in List(r, "Entity")) { if (Eq(e["ID"], id)) return e; Rec f = FindEnt(e, id); if (f != null) return f; }
     return r.TryGetValue("Library", out var l) ? FindEnt((Rec)l, id) : null;
   }
 
   // per entity
-  static void OnEntity(HandleRef h, string k, HandleRef v) { Rec e = Cur(I(h).Ents); if (e == null) Fail(new InvalidOperationException("no entity is open")); else S1(e, k, v); }
+  static void OnEntity(HandleRef h, string k, HandleRef v) { Rec e = Cur(I(h).Ents); if (e == null) Fail(new InvalidOperationException("no entity is open")); else Store(e, k, v); }
   static bool Geo(HandleRef h, HandleRef g) {
     Rec e = Cur(I(h).Ents);
     if (e == null) { Fail(new InvalidOperationException("no entity is open")); return false; }
     if (g.Handle == IntPtr.Zero) { Fail(new ArgumentNullException("geometry")); return false; }
     Rec r = (Rec)Cl(O(g));
-    Lst(e, r.T).Add(r);
+    List(e, r.T).Add(r);
     return true;
   }
   public static void Importer_SetTransform(HandleRef h, HandleRef t) { OnEntity(h, "Transform", t); }
@@ -192,13 +192,13 @@ internal partial class GarsatoAPIPINVOKE {
   public static void Importer_InsertTexture(HandleRef h, HandleRef g) { Geo(h, g); }
   public static void Importer_InsertImage(HandleRef h, HandleRef g) { Geo(h, g); }
   /// <summary>An empty soup or poly-polyline adds nothing and reports false.</summary>
-  public static bool Importer_InsertPolygonSoup(HandleRef h, HandleRef g) { return Lst(O<Rec>(g) ?? new Rec(""), "T").Count > 0 && Geo(h, g); }
-  public static bool Importer_InsertPolyPolyline(HandleRef h, HandleRef g) { return Lst(O<Rec>(g) ?? new Rec(""), "L").Count > 0 && Geo(h, g); }
+  public static bool Importer_InsertPolygonSoup(HandleRef h, HandleRef g) { return List(O<Rec>(g) ?? new Rec(""), "T").Count > 0 && Geo(h, g); }
+  public static bool Importer_InsertPolyPolyline(HandleRef h, HandleRef g) { return List(O<Rec>(g) ?? new Rec(""), "L").Count > 0 && Geo(h, g); }
 
   // user fields: one definition per target, name and type
   static readonly string[] targets = { "", "Task", "Resource", "Entity", "ResourceGroup" };
   static Rec Field(Imp m, string target, string name, int type) {
-    return Lst(m.P, "UserField").Cast<Rec>().FirstOrDefault(f => (string)f["Target"] == target && (string)f["Name"] == name && (type < 0 || (int)f["Type"] == type));
+    return List(m.P, "UserField").Cast<Rec>().FirstOrDefault(f => (string)f["Target"] == target && (string)f["Name"] == name && (type < 0 || (int)f["Type"] == type));
   }
   static Rec FieldValue(Rec def, object value) {
     Rec v = new Rec("UserFieldValue"), var = new Rec("Variant");
@@ -206,14 +206,18 @@ internal partial class GarsatoAPIPINVOKE {
     var["V"] = value; v["Value"] = var;
     return v;
   }
+  static Rec NewField(Imp m, string target, string name, int type) {
+    Rec f = new Rec("UserField"); f["ID"] = NewId(); f["Target"] = target; f["Type"] = type; f["Name"] = name;
+    List(m.P, "UserField").Add(f);
+    return f;
+  }
   static IntPtr AddField(HandleRef h, string target, int type, HandleRef name, HandleRef comment, HandleRef uid) {
     Imp m = I(h); string n = Str(name) ?? "";
     Rec f = Field(m, target, n, type);
     if (f == null) {
-      f = new Rec("UserField"); f["ID"] = NewId(); f["Target"] = target; f["Type"] = type; f["Name"] = n;
+      f = NewField(m, target, n, type);
       if (Str(comment) is string c && c.Length > 0) f["Comment"] = c;
       if (Str(uid) is string u && u.Length > 0) f["UID"] = u;
-      Lst(m.P, "UserField").Add(f);
     }
     return H(Cl(f["ID"]));
   }
@@ -223,10 +227,10 @@ internal partial class GarsatoAPIPINVOKE {
   static bool Value(HandleRef h, string target, HandleRef field, object value, int type = -1) {
     Imp m = I(h); Rec o = Holder(m, target);
     object key = O(field);
-    Rec f = key is Id id ? Lst(m.P, "UserField").Cast<Rec>().FirstOrDefault(x => (string)x["Target"] == target && Eq(x["ID"], id))
+    Rec f = key is Id id ? List(m.P, "UserField").Cast<Rec>().FirstOrDefault(x => (string)x["Target"] == target && Eq(x["ID"], id))
                          : Field(m, target, key as string ?? "", type);
     if (o == null || f == null) return false;
-    Lst(o, "UserFieldValue").Add(FieldValue(f, value is HandleRef r ? Cl(O(r)) : value));
+    List(o, "UserFieldValue").Add(FieldValue(f, value is HandleRef r ? Cl(O(r)) : value));
     return true;
   }
   public static IntPtr Importer_AddEntityUserField(HandleRef h, int t, HandleRef n, HandleRef c, HandleRef u) { return AddField(h, "Entity", t, n, c, u); }
@@ -270,12 +274,11 @@ internal partial class GarsatoAPIPINVOKE {
     if (props == null || category <= 0 || category >= targets.Length) return false;
     string target = targets[category], name = props.TryGetValue("Name", out var n) ? n as string ?? "" : "";
     int type = props.TryGetValue("Type", out var t) ? Convert.ToInt32(t) : 3;
-    Rec f = Field(m, target, name, type);
-    if (f == null) { f = new Rec("UserField"); f["ID"] = NewId(); f["Target"] = target; f["Type"] = type; f["Name"] = name; Lst(m.P, "UserField").Add(f); }
+    Rec f = Field(m, target, name, type) ?? NewField(m, target, name, type);
     Rec o = Holder(m, target);
     if (o == null) return false;
     object x = props.TryGetValue("Value", out var pv) && pv is Rec vr && vr.TryGetValue("V", out var vv) ? vv : null;
-    Lst(o, "UserFieldValue").Add(FieldValue(f, Cl(x)));
+    List(o, "UserFieldValue").Add(FieldValue(f, Cl(x)));
     return true;
   }
   public static bool Importer_InsertUserFieldValue(HandleRef h, int c, HandleRef v) { return InsertValue(I(h), c, O<Rec>(v)); }
@@ -300,9 +303,9 @@ internal partial class GarsatoAPIPINVOKE {
 
   // resources and tasks, nested as opened
   static IntPtr OpenIn(Imp m, Stack<Rec> s, string listKey, Rec r, string uid) {
-    if (!(r.TryGetValue("ID", out var id) && id is Id i && i.g != Guid.Empty)) r["ID"] = NewId();
+    EnsureId(r);
     if (uid != null) r["UID"] = uid;
-    Lst(Cur(s) ?? m.P, listKey).Add(r);
+    List(Cur(s) ?? m.P, listKey).Add(r);
     s.Push(r);
     return H(Cl(r["ID"]));
   }
@@ -314,7 +317,7 @@ internal partial class GarsatoAPIPINVOKE {
   public static bool Importer_AddResource3DRepresentation(HandleRef h, HandleRef id) {
     Imp m = I(h); Rec r = Cur(m.Ress); Id e = O<Id>(id);
     if (r == null || e == null || FindEnt(m.P, e) == null) return false;
-    Lst(r, "Enity3DID").Add(Cl(e));
+    List(r, "Enity3DID").Add(Cl(e));
     return true;
   }
   public static IntPtr Importer_OpenTask__SWIG_0(HandleRef h, HandleRef name, HandleRef uid) { return OpenIn(I(h), I(h).Tasks, "Task", Named("Task", Str(name)), Str(uid)); }
@@ -323,12 +326,12 @@ internal partial class GarsatoAPIPINVOKE {
   public static IntPtr Importer_CurrentTask(HandleRef h) { return IdH(Cur(I(h).Tasks)); }
 
   // project objects added whole
-  static IntPtr AddTo(HandleRef h, string k, HandleRef obj, HandleRef uid, Action<Imp, Rec> check = null) {
+  static IntPtr AddTo(HandleRef h, string k, HandleRef obj, HandleRef uid) {
     Rec r = (Rec)Cl(O<Rec>(obj));
     if (r == null) return H(new Id(Guid.Empty));
-    if (!(r.TryGetValue("ID", out var id) && id is Id i && i.g != Guid.Empty)) r["ID"] = NewId();
+    EnsureId(r);
     if (Str(uid) is string u && u.Length > 0) r["UID"] = u;
-    Lst(I(h).P, k).Add(r);
+    List(I(h).P, k).Add(r);
     return H(Cl(r["ID"]));
   }
   public static IntPtr Importer_Add3DFilter(HandleRef h, HandleRef f, HandleRef uid) { return AddTo(h, "Filter", f, uid); }
@@ -337,10 +340,10 @@ internal partial class GarsatoAPIPINVOKE {
   public static IntPtr Importer_AddUseProfile(HandleRef h, HandleRef p, HandleRef uid) { return AddTo(h, "UseProfile", p, uid); }
   static bool ToFilter(HandleRef h, HandleRef fid, Rec member, string kind, string childKey, bool recursively) {
     Imp m = I(h); Id id = O<Id>(fid);
-    Rec f = Lst(m.P, "Filter").Cast<Rec>().FirstOrDefault(x => Eq(x["ID"], id));
+    Rec f = List(m.P, "Filter").Cast<Rec>().FirstOrDefault(x => Eq(x["ID"], id));
     if (f == null || member == null) return false;
-    Lst(f, kind).Add(Cl(member["ID"]));
-    if (recursively) foreach (Rec c in Lst(member, childKey)) ToFilter(h, fid, c, kind, childKey, true);
+    List(f, kind).Add(Cl(member["ID"]));
+    if (recursively) foreach (Rec c in List(member, childKey)) ToFilter(h, fid, c, kind, childKey, true);
     return true;
   }
   public static bool Importer_AddEntityTo3DFilter(HandleRef h, HandleRef fid, bool rec) { return ToFilter(h, fid, Cur(I(h).Ents), "3D", "Entity", rec); }
@@ -349,7 +352,7 @@ internal partial class GarsatoAPIPINVOKE {
   // delta-sync marks
   public static void Importer_SetDeltaSyncEmptyResult(HandleRef h) { I(h).P["deltaSync"] = "empty"; }
   public static void Importer_SetDeltaSyncPatchedResult(HandleRef h) { I(h).P["deltaSync"] = "patched"; }
-  public static void Importer_AddDeletedSubEntityPatch(HandleRef h, HandleRef id, HandleRef uid) { Rec d = new Rec("Deleted"); d["ID"] = Cl(O(id)); d["UID"] = Str(uid); Lst(I(h).P, "Deleted").Add(d); }
+  public static void Importer_AddDeletedSubEntityPatch(HandleRef h, HandleRef id, HandleRef uid) { Rec d = new Rec("Deleted"); d["ID"] = Cl(O(id)); d["UID"] = Str(uid); List(I(h).P, "Deleted").Add(d); }
   public static void Importer_MarkEntityAsAddedViaPatch(HandleRef h) { Rec e = Cur(I(h).Ents); if (e != null) e["Patch"] = "added"; }
   public static void Importer_MarkEntityAsRewrittenViaPatch(HandleRef h) { Rec e = Cur(I(h).Ents); if (e != null) e["Patch"] = "rewritten"; }
 
@@ -361,8 +364,8 @@ internal partial class GarsatoAPIPINVOKE {
   static bool Write(Imp m, string file, Rec log) {
     Rec p = (Rec)Cl(m.P);
     uint limit = (uint)m.Opt["LimitTreeStructure"];
-    if (limit > 0) foreach (Rec e in Lst(p, "Entity")) Limit(e, 1, limit);
-    if ((bool)m.Opt["BuildResourceTreeOnImport"]) foreach (Rec e in Lst(p, "Entity")) Lst(p, "Resource").Add(ResourceOf(e, (int)m.Opt["DefaultResourceTypeOnImport"]));
+    if (limit > 0) foreach (Rec e in List(p, "Entity")) Limit(e, 1, limit);
+    if ((bool)m.Opt["BuildResourceTreeOnImport"]) foreach (Rec e in List(p, "Entity")) List(p, "Resource").Add(ResourceOf(e, (int)m.Opt["DefaultResourceTypeOnImport"]));
     Rec opts = new Rec("Options"); foreach (var kv in m.Opt) opts[kv.Key] = kv.Value;
     p["Options"] = opts;
     XElement x = ToXml(p, "Project");
@@ -383,19 +386,19 @@ internal partial class GarsatoAPIPINVOKE {
   static void Log(Rec log, string line) { if (log != null) log["Text"] = (log.TryGetValue("Text", out var t) ? t + "\n" : "") + line; }
   /// <summary>Below the depth limit, sub-entities are merged into the entity at the limit.</summary>
   static void Limit(Rec e, uint depth, uint limit) {
-    Arr kids = Lst(e, "Entity");
+    Arr kids = List(e, "Entity");
     if (depth < limit) { foreach (Rec c in kids) Limit(c, depth + 1, limit); return; }
     foreach (Rec c in kids.Cast<Rec>().ToList()) {
       Limit(c, depth, limit);
-      foreach (var kv in c) if (kv.Key != "Entity" && kv.Value is Arr a) Lst(e, kv.Key).AddRange(a);
+      foreach (var kv in c) if (kv.Key != "Entity" && kv.Value is Arr a) List(e, kv.Key).AddRange(a);
     }
     kids.Clear();
   }
   static Rec ResourceOf(Rec e, int type) {
     Rec r = Named("Resource", e.TryGetValue("Name", out var n) ? n as string : "");
     r["ID"] = NewId(); r["Type"] = type;
-    Lst(r, "Enity3DID").Add(Cl(e["ID"]));
-    foreach (Rec c in Lst(e, "Entity")) Lst(r, "Resource").Add(ResourceOf(c, type));
+    List(r, "Enity3DID").Add(Cl(e["ID"]));
+    foreach (Rec c in List(e, "Entity")) List(r, "Resource").Add(ResourceOf(c, type));
     return r;
   }
 }

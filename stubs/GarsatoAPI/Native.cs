@@ -162,9 +162,9 @@ internal partial class GarsatoAPIPINVOKE {
     try { return v is T t ? t : (T)Convert.ChangeType(v, typeof(T), System.Globalization.CultureInfo.InvariantCulture); }
     catch (FormatException) { return default(T); }
   }
-  static void S(HandleRef h, string k, object v) {
-    Rec r = R(h);
-    if (r == null) return;
+  static void S(HandleRef h, string k, object v) { Rec r = R(h); if (r != null) Store(r, k, v); }
+  /// <summary>Stores a value (a handle's object as a copy); a null handle sets the pending exception.</summary>
+  static void Store(Rec r, string k, object v) {
     if (v is HandleRef a && a.Handle == IntPtr.Zero) { Fail(new ArgumentNullException(k)); return; }
     r[k] = Arg(v);
   }

@@ -46,8 +46,8 @@ internal partial class GarsatoAPIPINVOKE {
       }
     }
   }
-  static List<Rec> PathTo(HandleRef h, string key, HandleRef id) {
-    Rec r = R(h); Id i = O<Id>(id);
+  static List<Rec> PathTo(HandleRef h, string key, HandleRef id) { return PathTo(R(h), key, O<Id>(id)); }
+  static List<Rec> PathTo(Rec r, string key, Id i) {
     return r == null || i == null ? null : Paths(r, key, new List<Rec>()).FirstOrDefault(p => p.Last().TryGetValue("ID", out var v) && Eq(IdOf(v), i));
   }
   static IntPtr Wrap(Rec r, string t) { return H(r == null ? New(t) : Cl(r)); }
@@ -107,9 +107,9 @@ internal partial class GarsatoAPIPINVOKE {
   static bool AddUnder(HandleRef tr, string key, HandleRef item, HandleRef parentId, int index) {
     Rec t = R(tr); Prj p = TrProject(tr); Rec x = (Rec)Cl(O<Rec>(item)); Id pid = O<Id>(parentId);
     if (t == null || p == null || !t.ContainsKey("Snapshot") || x == null) return false;
-    Rec parent = pid == null || pid.g == Guid.Empty ? p : Paths(p, key, new List<Rec>()).Select(q => q.Last()).FirstOrDefault(r => Eq(IdOf(r.TryGetValue("ID", out var v) ? v : null), pid));
+    Rec parent = pid == null || pid.g == Guid.Empty ? p : PathTo(p, key, pid)?.Last();
     if (parent == null) return false;
-    if (!(x.TryGetValue("ID", out var id) && IdOf(id)?.g != Guid.Empty)) x["ID"] = NewId();
+    EnsureId(x);
     Arr a = List(parent, key);
     a.Insert(index < 0 || index > a.Count ? a.Count : index, x);
     t["Changes"] = (int)t["Changes"] + 1;
@@ -131,7 +131,7 @@ internal partial class GarsatoAPIPINVOKE {
   public static bool Requests_RemovePath(HandleRef tr, HandleRef pathId) {
     Rec t = R(tr); Prj p = TrProject(tr); Id id = O<Id>(pathId);
     if (t == null || p == null || !t.ContainsKey("Snapshot") || id == null) return false;
-    var q = Paths(p, "Path", new List<Rec>()).FirstOrDefault(x => Eq(IdOf(x.Last().TryGetValue("ID", out var v) ? v : null), id));
+    var q = PathTo(p, "Path", id);
     if (q == null) return false;
     Rec parent = q.Count > 1 ? q[q.Count - 2] : p;
     foreach (string k in new[] { "Path", "SubPath" }) List(parent, k).Remove(q.Last());
@@ -145,10 +145,7 @@ internal partial class GarsatoAPIPINVOKE {
   /// <summary>The native call is virtual: an override in the subclass is reached through the director.</summary>
   public static bool Exporter_Export(HandleRef h, HandleRef file) {
     Rec r = R(h);
-    if (r != null && r.TryGetValue("D0", out var d) && d != null) {
-      IntPtr s = H(Str(file));
-      try { return ((Exporter.SwigDelegateExporter_0)d)(s); } finally { lock (table) table.Remove(s); }
-    }
+    if (r != null && r.TryGetValue("D0", out var d) && d != null) return (bool)Call(d, Str(file));
     return Exporter_ExportSwigExplicitExporter(h, file);
   }
   public static bool Exporter_ExportSwigExplicitExporter(HandleRef h, HandleRef file) {

@@ -10,14 +10,14 @@ using System.Runtime.InteropServices;
 
 internal partial class GarsatoAPIPINVOKE {
   // PolygonSoup: one "T" per triangle (9 numbers, then normals and colour when given); PolyPolyline: one "L" per line
-  static void Tri(HandleRef h, params HandleRef[] p) { Rec r = R(h); if (r != null) List(r, "T").Add(new Vec(p.SelectMany(Va).ToArray())); }
-  public static void PolygonSoup_AddTriangle__SWIG_0(HandleRef h, double a, double b, double c, double d, double e, double f, double g, double i, double j) { R(h).Let(r => List(r, "T").Add(new Vec(a, b, c, d, e, f, g, i, j))); }
+  static void Tri(HandleRef h, params HandleRef[] p) { Add(h, "T", new Vec(p.SelectMany(Va).ToArray())); }
+  public static void PolygonSoup_AddTriangle__SWIG_0(HandleRef h, double a, double b, double c, double d, double e, double f, double g, double i, double j) { Add(h, "T", new Vec(a, b, c, d, e, f, g, i, j)); }
   public static void PolygonSoup_AddTriangle__SWIG_1(HandleRef h, HandleRef a, HandleRef b, HandleRef c) { Tri(h, a, b, c); }
   public static void PolygonSoup_AddTriangle__SWIG_2(HandleRef h, HandleRef a, HandleRef b, HandleRef c, HandleRef na, HandleRef nb, HandleRef nc) { Tri(h, a, b, c, na, nb, nc); }
   public static void PolygonSoup_AddTriangle__SWIG_3(HandleRef h, HandleRef a, HandleRef b, HandleRef c, HandleRef color) { Tri(h, a, b, c, color); }
   public static void PolygonSoup_AddTriangle__SWIG_4(HandleRef h, HandleRef a, HandleRef b, HandleRef c, HandleRef na, HandleRef nb, HandleRef nc, HandleRef color) { Tri(h, a, b, c, na, nb, nc, color); }
-  public static void PolyPolyline_AddLine__SWIG_0(HandleRef h, double a, double b, double c, double d, double e, double f) { R(h).Let(r => List(r, "L").Add(new Vec(a, b, c, d, e, f))); }
-  public static void PolyPolyline_AddLine__SWIG_1(HandleRef h, HandleRef a, HandleRef b) { R(h).Let(r => List(r, "L").Add(new Vec(Va(a).Concat(Va(b)).ToArray()))); }
+  public static void PolyPolyline_AddLine__SWIG_0(HandleRef h, double a, double b, double c, double d, double e, double f) { Add(h, "L", new Vec(a, b, c, d, e, f)); }
+  public static void PolyPolyline_AddLine__SWIG_1(HandleRef h, HandleRef a, HandleRef b) { Add(h, "L", new Vec(Va(a).Concat(Va(b)).ToArray())); }
   public static void PolyPolyline_AddPolyline(HandleRef h, HandleRef points) {
     Arr p = A(points); Rec r = R(h);
     if (p != null && r != null) for (int i = 1; i < p.Count; i++) List(r, "L").Add(new Vec(((Vec)p[i - 1]).a.Concat(((Vec)p[i]).a).ToArray()));
@@ -133,9 +133,10 @@ internal partial class GarsatoAPIPINVOKE {
     if (r.TryGetValue("D1", out var d1) && d1 != null) ((ProgressInterface.SwigDelegateProgressInterface_1)d1)(min, max); else { Memory(r)["Min"] = min; Memory(r)["Max"] = max; }
     if (r.TryGetValue("D2", out var d2) && d2 != null) ((ProgressInterface.SwigDelegateProgressInterface_2)d2)(value); else Memory(r)["Progress"] = value;
   }
-  static void Call(object d, string text) {
+  /// <summary>Calls a director's delegate with a borrowed string, released after the call.</summary>
+  internal static object Call(object d, string text) {
     IntPtr s = H(text);
-    try { ((Delegate)d).DynamicInvoke(s); } finally { lock (table) table.Remove(s); }
+    try { return ((Delegate)d).DynamicInvoke(s); } finally { lock (table) table.Remove(s); }
   }
   static Rec Memory(Rec p) { return p.TryGetValue("Memory", out var m) && m is string n && shared.TryGetValue(n, out var r) ? r : p; }
   public static IntPtr new_ProgressInterface() { return N("ProgressInterface"); }
@@ -247,10 +248,6 @@ internal partial class GarsatoAPIPINVOKE {
   // the log WriteGenericFile writes to; Cost, Link, Extrusion and CuttingPlane are plain records
   public static IntPtr new_Log() { return N("Log"); }
   public static IntPtr Log_getText(HandleRef h) { return G(h, "Text", "String"); }
-}
-
-internal static class RecExtensions {
-  public static void Let(this Rec r, Action<Rec> f) { if (r != null) f(r); }
 }
 
 }
