@@ -62,45 +62,29 @@ task T1|Pour|2024-01-01|2024-01-03|Site/Floor/Slab";
 
   [Fact]
   public void ExportAsThePluginDrivesIt() {
+    XDocument x;
     Nw.ActiveDocument = ModelReader.Parse(Model.Split('\n'));
     CNavisworksConfig.ExportHidden3DObjects = CNavisworksConfig.ExportWireframeObjects = CNavisworksConfig.GenerateUIDs = false;
     CNavisworksConfig.ExportProperties = CNavisworksConfig.Export3DSets = CNavisworksConfig.ExportTasks = true;
-    string file = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".spx");
     var console = new StringWriter();
     var stdout = Console.Out;
     Console.SetOut(console);
-    // CSynchroPlugin.Execute below its file dialog.
-    var progress = new CNaviswroksImportProgress();
-    var errors = new List<string>();
-    progress.BeginProgress(file);
-    progress.BeginOperation(CNaviswroksImportProgress.CNavisWorksImportOperation.IMPORT_OPERATION_LOAD_PLUGIN_LIBRARIES);
-    var import = new CNavisworksImport(progress, errors);
-    import.SetDefaultOptions();
-    import.SetProcessHiddenEntities(CNavisworksConfig.ExportHidden3DObjects);
-    import.SetProcessMetaData(CNavisworksConfig.ExportProperties);
-    import.SetProcessWireframe(CNavisworksConfig.ExportWireframeObjects);
-    import.SetProcess3DSets(CNavisworksConfig.Export3DSets);
-    var processTasks = CNavisworksConfig.ExportTasks;
-    import.SetProcessTasks(processTasks);
-    import.SetBuildResourceTreeOnImport((processTasks == false) && CNavisworksConfig.BuildResources);
-    import.SetBreakLastGroup3DObject(processTasks || CNavisworksConfig.BreakLastGroup3DObject);
-    import.SetOptimizeForSynchronization((processTasks == false) && CNavisworksConfig.OptimizeForSynchronization);
-    import.SetLimitTreeStructure((uint)((processTasks == true) ? 0 : CNavisworksConfig.Limit3DObjectTreeValue));
-    import.SetGenerateUIDs(CNavisworksConfig.GenerateUIDs);
-    progress.EndOperation();
-    bool ok = import.SaveSPFile(file);
-    progress.EndProgress();
-    Console.SetOut(stdout);
-    Assert.True(ok);
-    Assert.Empty(errors);
-    Assert.False(import.UIDPropertiesGenerated);
+    bool logShown = false;
+    using (var dialogs = new Dialogs()) {
+      dialogs.Answer(f => { logShown = true; f.Close(); });
+      Assert.Equal(0, new CSynchroPlugin().Execute());
+      dialogs.Stop();
+      Console.SetOut(stdout);
+      Assert.Equal(new[] { "Export finished successfully." }, dialogs.Boxes);
+      Assert.False(logShown);
+      x = XDocument.Load(dialogs.File);
+    }
 
     var steps = new[] { "Loading plugin", "selection sets", "resource assignments", "Preprocessing geometry", "Exporting geometry", "Building resources", "Exporting tasks", "Writing" };
     var at = steps.Select(s => console.ToString().IndexOf(s)).ToArray();
     Assert.DoesNotContain(-1, at);
     Assert.Equal(at.OrderBy(i => i), at);
 
-    var x = XDocument.Load(file);
     Assert.Equal("EX_FEET", (string)x.Root.Attribute("units"));
     Assert.Equal(new[] { "Site", "Floor", "Slab", "Tower" }, x.Descendants("Entity").Select(e => (string)e.Attribute("Name")).Where(n => n != null));
     Assert.Equal("0 0 0 1 0 0 1 1 0", Entity(x, "Slab").Descendants("T").Single().Value);

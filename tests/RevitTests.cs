@@ -41,15 +41,14 @@ active|V
 ";
 
   static readonly ApplicationSettingsBase Settings = (ApplicationSettingsBase)typeof(RevitExportCommand).Assembly.GetType("SYN.Properties.Settings").GetProperty("Default").GetValue(null);
-  readonly List<string> m_boxes = new List<string>();
-  readonly string m_file = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".spx");
-  Timer m_timer;
+  readonly Dialogs m_dialogs = new Dialogs();
+  List<string> m_boxes => m_dialogs.Boxes;
+  string m_file => m_dialogs.File;
 
   public RevitTests() { Settings.Reset(); }
   public void Dispose() {
-    m_timer?.Stop();
+    m_dialogs.Dispose();
     Settings.Reset();
-    if (File.Exists(m_file)) { File.SetAttributes(m_file, FileAttributes.Normal); File.Delete(m_file); }
   }
 
   static Document Load(string model) {
@@ -60,23 +59,7 @@ active|V
   static T Find<T>(Form f, string name) where T : Control => (T)f.Controls.Find(name, true).Single();
   static IEnumerable<XElement> Named(XContainer x, string name) => x.Descendants("Entity").Where(e => (string)e.Attribute("Name") == name);
   static string Field(XElement e, string name) => e.Elements("UserFieldValue").SingleOrDefault(v => (string)v.Attribute("Name") == name)?.Value;
-
-  // Answers each dialog once as it opens: message boxes are noted and accepted, the save dialog gets m_file, others go to the handler.
-  void Answer(Action<Form> handle = null) {
-    var done = new HashSet<Form>();
-    m_timer = new Timer { Interval = 20 };
-    m_timer.Tick += (s, e) => {
-      foreach (Form f in System.Windows.Forms.Application.OpenForms.Cast<Form>().Where(done.Add).ToList()) {
-        var text = f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
-        if (text != null) { m_boxes.Add((string)text.GetValue(f)); ((Button)f.AcceptButton).PerformClick(); }
-        else if (f.Text == "Save As") {
-          f.Controls.OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = m_file;
-          f.BeginInvoke((Action)((Button)f.AcceptButton).PerformClick);
-        } else handle?.Invoke(f);
-      }
-    };
-    m_timer.Start();
-  }
+  void Answer(Action<Form> handle = null) { m_dialogs.Answer(handle); }
 
   XDocument Export(string model = House, Action<Form> handle = null) {
     Answer(handle);
@@ -146,7 +129,7 @@ active|V
     });
     Assert.Equal(new[] { "Level 2" }, x.Root.Elements("Viewpoint").Select(v => (string)v.Attribute("Name")));
     File.Delete(m_file);
-    m_timer.Stop();
+    m_dialogs.Stop();
     Answer(f => { if (f is LevelSelectorForm l) ((Button)l.CancelButton).PerformClick(); });
     Assert.Equal(Result.Cancelled, Host.Execute(new RevitExportCommand(), Load(House)));
     Assert.False(File.Exists(m_file));
