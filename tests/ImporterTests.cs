@@ -110,4 +110,26 @@ public class ImporterTests {
     Assert.Equal("A1", (string)resources[1].Element("Resource").Attribute("Name"));
     Assert.Equal(((int)G.ResourceType.MATERIAL).ToString(), (string)resources[1].Attribute("Type"));
   }
+
+  [Fact]
+  public void TreeLimitMergesKeepingPlacementAndFilters() {
+    var doc = TestImporter.Write(i => {
+      var filter = new G.Entity3DFilter();
+      filter.generateIDs();
+      G.ID fid = i.Add3DFilter(filter, "");
+      i.OpenEntity("Level", "level");
+      i.OpenEntity("Item", "item");
+      i.SetTransform(new G.Transform(1, 0, 0, 0, 0, 1, 0, 0, 0, 0, 1, 0, 10, 0, 0, 1));
+      var soup = new G.PolygonSoup();
+      soup.AddTriangle(new G.Point3D(0, 0, 0), new G.Point3D(1, 0, 0), new G.Point3D(0, 1, 0));
+      i.InsertPolygonSoup(soup);
+      i.AddEntityTo3DFilter(fid, false);
+      i.CloseEntity();
+      i.CloseEntity();
+    }, i => i.SetLimitTreeStructure(1));
+    var level = Entity(doc, "Level");
+    Assert.Empty(level.Elements("Entity"));
+    Assert.StartsWith("1 0 0 0 0 1 0 0 0 0 1 0 10 0 0 1", (string)level.Element("PolygonSoup").Attribute("Transform"));
+    Assert.Equal((string)level.Attribute("ID"), doc.Root.Element("Filter").Element("_3D").Value);
+  }
 }

@@ -31,19 +31,55 @@ public class ProjectTests {
 
   [Fact]
   public void ReadsEntitiesTheirParentsAndFieldValues() {
-    var project = OpenExample(out _);
+    string file = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".spx");
+    var importer = new TestImporter(i => {
+      G.ID width = i.AddEntityUserField(G.UserFieldType.UF_FLOAT, "Width", "in metres", "");
+      G.ID count = i.AddEntityUserField(G.UserFieldType.UF_INTEGER, "Count", "", "");
+      G.ID done = i.AddEntityUserField(G.UserFieldType.UF_BOOL, "Done", "", "");
+      G.ID start = i.AddEntityUserField(G.UserFieldType.UF_START_DATE, "Start", "", "");
+      G.ID crew = i.AddResourceUserField(G.UserFieldType.UF_STRING, "Crew", "", "");
+      G.ID cost = i.AddTaskUserField(G.UserFieldType.UF_FLOAT, "Cost", "", "");
+      i.OpenEntity("Site", "site");
+      G.ID box = i.OpenEntity("Box", "box");
+      i.SetTransform(new G.Transform(1, 0, 0, 0, 0, 1, 0, 0, 0, 0, 1, 0, 10, 0, 0, 1));
+      i.AddEntityUserFieldFloatValue(width, 2.5);
+      i.AddEntityUserFieldIntegerValue(count, 3);
+      i.AddEntityUserFieldBoolValue(done, true);
+      i.AddEntityUserFieldDateTimeValue(start, new G.DateTime(2026, 1, 5, 8, 0));
+      i.CloseEntity();
+      i.CloseEntity();
+      i.OpenResource(G.ResourceType.EQUIPMENT, "Crane", "crane");
+      i.AddResource3DRepresentation(box);
+      i.AddResourceUserFieldStringValue(crew, "A");
+      i.CloseResource();
+      i.OpenTask("Lift", "lift");
+      i.AddTaskUserFieldFloatValue(cost, 1.5);
+      i.CloseTask();
+    });
+    Assert.True(importer.ImportToSPFile(file, file));
+    var project = G.IProjectDocument.Open(file, "", "").getPoject();
     var all = project.getAll3DEntities();
-    Assert.Equal(3, all.size());
-    var boxB = all.at(2);
-    Assert.Equal("Site", project.getParent3DEntity(boxB.getID()).getName().toUTF8());
-    var values = boxB.getUserFieldValues();
+    Assert.Equal(2, all.size());
+    var box = all.at(1);
+    Assert.Equal("Site", project.getParent3DEntity(box.getID()).getName().toUTF8());
+    Assert.Equal("Box", project.getAll3DEntities().find(box.getID()).getName().toUTF8());
+    Assert.Equal(10, G.Transform.mult(new G.Point3D(0, 0, 0), box.getTransform().getValue()).getX());
+    var values = box.getUserFieldValues();
     var field = project.getUserField(values.at(0).getUserFieldID());
-    Assert.Equal("Width", field.getName().toUTF8());
-    Assert.Equal(2.0, values.at(0).getValue().asDouble());
-    Assert.Equal("Box B", project.getAll3DEntities().find(boxB.getID()).getName().toUTF8());
-    var width = new G.IPropertyAccessor(project, boxB).getPropertyByName("Width");
+    Assert.Equal("in metres", field.getCommentary().toUTF8());
+    Assert.Equal(G.UserFieldCategory.UFC_3D, field.getCategory());
+    Assert.Equal(2.5, values.at(0).getValue().asDouble());
+    Assert.True(values.at(0).getValue().isDouble());
+    Assert.True(values.at(1).getValue().isInteger());
+    Assert.True(values.at(2).getValue().isBoolean());
+    Assert.Equal(2026, values.at(3).getValue().asDateTime().getYear());
+    var crane = project.getAllResources().at(0);
+    Assert.True(crane.getEnity3DIDs().at(0).equal(box.getID()));
+    Assert.Equal(G.UserFieldCategory.UFC_RESOURCE, project.getUserField(crane.getUserFieldValues().at(0).getUserFieldID()).getCategory());
+    Assert.Equal(G.UserFieldCategory.UFC_TASK, project.getUserField(project.getAllTasks().at(0).getUserFieldValues().at(0).getUserFieldID()).getCategory());
+    var width = new G.IPropertyAccessor(project, box).getPropertyByName("Width");
     Assert.True(width.getID().equal(field.getID()));
-    Assert.False(project.getTask(boxB.getID()).isValid());
+    Assert.False(project.getTask(box.getID()).isValid());
   }
 
   [Fact]

@@ -2123,15 +2123,14 @@ internal partial class GarsatoAPIPINVOKE {
   public static int UserFieldValuePropsArray_size(HandleRef h) { return Size(h); }
   public static void UserFieldValueProps_copy__SWIG_0(HandleRef h, HandleRef a) { Copy(h, a); }
   public static IntPtr UserFieldValueProps_name_get(HandleRef h) { return G(h, "Name", "String"); }
-  public static void UserFieldValueProps_name_set(HandleRef h, HandleRef a) { S(h, "Name", a); }
+  public static void UserFieldValueProps_name_set(HandleRef h, HandleRef a) { Rec r = R(h); if (r != null) r["Name"] = Arg(a); }
   public static int UserFieldValueProps_type_get(HandleRef h) { return V<int>(h, "Type"); }
   public static void UserFieldValueProps_type_set(HandleRef h, int a) { S(h, "Type", a); }
   public static IntPtr UserFieldValueProps_value_get(HandleRef h) { return G(h, "Value", "Variant"); }
-  public static void UserFieldValueProps_value_set(HandleRef h, HandleRef a) { S(h, "Value", a); }
+  public static void UserFieldValueProps_value_set(HandleRef h, HandleRef a) { Rec r = R(h); if (r != null) r["Value"] = Arg(a); }
   public static void UserFieldValue_copy(HandleRef h, HandleRef a) { Copy(h, a); }
   public static bool UserFieldValue_getImported(HandleRef h) { return V<bool>(h, "Imported"); }
   public static IntPtr UserFieldValue_getUserFieldID(HandleRef h) { return G(h, "UserFieldID", "ID"); }
-  public static IntPtr UserFieldValue_getValue(HandleRef h) { return G(h, "Value", "Variant"); }
   public static void UserFieldValue_setImported(HandleRef h, bool a) { S(h, "Imported", a); }
   public static void UserFieldValue_setUserFieldID(HandleRef h, HandleRef a) { S(h, "UserFieldID", a); }
   public static void UserFieldValue_setValue(HandleRef h, HandleRef a) { S(h, "Value", a); }

@@ -195,10 +195,10 @@ internal partial class GarsatoAPIPINVOKE {
   public static bool Importer_InsertPolygonSoup(HandleRef h, HandleRef g) { return List(O<Rec>(g) ?? new Rec(""), "T").Count > 0 && Geo(h, g); }
   public static bool Importer_InsertPolyPolyline(HandleRef h, HandleRef g) { return List(O<Rec>(g) ?? new Rec(""), "L").Count > 0 && Geo(h, g); }
 
-  // user fields: one definition per target, name and type
+  // user fields: one definition per target, name and type; a target's index is its UserFieldCategory
   static readonly string[] targets = { "", "Task", "Resource", "Entity", "ResourceGroup" };
   static Rec Field(Imp m, string target, string name, int type) {
-    return List(m.P, "UserField").Cast<Rec>().FirstOrDefault(f => (string)f["Target"] == target && (string)f["Name"] == name && (type < 0 || (int)f["Type"] == type));
+    return List(m.P, "UserField").Cast<Rec>().FirstOrDefault(f => (int)f["Category"] == Array.IndexOf(targets, target) && (string)f["Name"] == name && (type < 0 || (int)f["Type"] == type));
   }
   static Rec FieldValue(Rec def, object value) {
     Rec v = new Rec("UserFieldValue"), var = new Rec("Variant");
@@ -207,7 +207,7 @@ internal partial class GarsatoAPIPINVOKE {
     return v;
   }
   static Rec NewField(Imp m, string target, string name, int type) {
-    Rec f = new Rec("UserField"); f["ID"] = NewId(); f["Target"] = target; f["Type"] = type; f["Name"] = name;
+    Rec f = new Rec("UserField"); f["ID"] = NewId(); f["Category"] = Array.IndexOf(targets, target); f["Type"] = type; f["Name"] = name;
     List(m.P, "UserField").Add(f);
     return f;
   }
@@ -216,7 +216,7 @@ internal partial class GarsatoAPIPINVOKE {
     Rec f = Field(m, target, n, type);
     if (f == null) {
       f = NewField(m, target, n, type);
-      if (Str(comment) is string c && c.Length > 0) f["Comment"] = c;
+      if (Str(comment) is string c && c.Length > 0) f["Commentary"] = c;
       if (Str(uid) is string u && u.Length > 0) f["UID"] = u;
     }
     return H(Cl(f["ID"]));
@@ -227,7 +227,7 @@ internal partial class GarsatoAPIPINVOKE {
   static bool Value(HandleRef h, string target, HandleRef field, object value, int type = -1) {
     Imp m = I(h); Rec o = Holder(m, target);
     object key = O(field);
-    Rec f = key is Id id ? List(m.P, "UserField").Cast<Rec>().FirstOrDefault(x => (string)x["Target"] == target && Eq(x["ID"], id))
+    Rec f = key is Id id ? List(m.P, "UserField").Cast<Rec>().FirstOrDefault(x => (int)x["Category"] == Array.IndexOf(targets, target) && Eq(x["ID"], id))
                          : Field(m, target, key as string ?? "", type);
     if (o == null || f == null) return false;
     List(o, "UserFieldValue").Add(FieldValue(f, value is HandleRef r ? Cl(O(r)) : value));
@@ -364,7 +364,11 @@ internal partial class GarsatoAPIPINVOKE {
   static bool Write(Imp m, string file, Rec log) {
     Rec p = (Rec)Cl(m.P);
     uint limit = (uint)m.Opt["LimitTreeStructure"];
-    if (limit > 0) foreach (Rec e in List(p, "Entity")) Limit(e, 1, limit);
+    if (limit > 0) {
+      var merged = new Dictionary<Guid, Guid>();
+      foreach (Rec e in List(p, "Entity")) Limit(e, 1, limit, merged);
+      foreach (Rec f in List(p, "Filter")) f["3D"] = new Arr("3D", List(f, "3D").Select(x => Into(merged, IdOf(x).g)).Distinct().Select(g => (object)new Id(g)));
+    }
     if ((bool)m.Opt["BuildResourceTreeOnImport"]) foreach (Rec e in List(p, "Entity")) List(p, "Resource").Add(ResourceOf(e, (int)m.Opt["DefaultResourceTypeOnImport"]));
     Rec opts = new Rec("Options"); foreach (var kv in m.Opt) opts[kv.Key] = kv.Value;
     p["Options"] = opts;
@@ -384,16 +388,23 @@ internal partial class GarsatoAPIPINVOKE {
     }
   }
   static void Log(Rec log, string line) { if (log != null) log["Text"] = (log.TryGetValue("Text", out var t) ? t + "\n" : "") + line; }
-  /// <summary>Below the depth limit, sub-entities are merged into the entity at the limit.</summary>
-  static void Limit(Rec e, uint depth, uint limit) {
+  /// <summary>Below the depth limit, sub-entities are merged into the entity at the limit; their geometry keeps its
+  /// placement relative to that entity as its Transform. merged maps each merged entity's ID to the one it joined.</summary>
+  static void Limit(Rec e, uint depth, uint limit, Dictionary<Guid, Guid> merged) {
     Arr kids = List(e, "Entity");
-    if (depth < limit) { foreach (Rec c in kids) Limit(c, depth + 1, limit); return; }
+    if (depth < limit) { foreach (Rec c in kids) Limit(c, depth + 1, limit, merged); return; }
     foreach (Rec c in kids.Cast<Rec>().ToList()) {
-      Limit(c, depth, limit);
-      foreach (var kv in c) if (kv.Key != "Entity" && kv.Value is Arr a) List(e, kv.Key).AddRange(a);
+      Limit(c, depth, limit, merged);
+      double[] t = c.TryGetValue("Transform", out var ct) && ct is Vec v ? v.a : identity;
+      foreach (var kv in c) if (kv.Key != "Entity" && kv.Value is Arr a) {
+        foreach (Rec g in a.OfType<Rec>().Where(g => geometry.Contains(g.T))) g["Transform"] = new Vec(Mul(g.TryGetValue("Transform", out var gt) && gt is Vec w ? w.a : identity, t));
+        List(e, kv.Key).AddRange(a);
+      }
+      merged[IdOf(c["ID"]).g] = IdOf(e["ID"]).g;
     }
     kids.Clear();
   }
+  static Guid Into(Dictionary<Guid, Guid> merged, Guid g) { while (merged.TryGetValue(g, out var to)) g = to; return g; }
   static Rec ResourceOf(Rec e, int type) {
     Rec r = Named("Resource", e.TryGetValue("Name", out var n) ? n as string : "");
     r["ID"] = NewId(); r["Type"] = type;

@@ -114,8 +114,8 @@ internal partial class GarsatoAPIPINVOKE {
 
   /// <summary>Fits a stored value to the type a getter returns: a *Handle holds its value as "Value".</summary>
   static object Fit(object v, string t) {
-    v = Parse(v, t);
     bool wantHandle = t.EndsWith("Handle");
+    v = Parse(v, wantHandle ? t.Substring(0, t.Length - 6) : t);
     if (v is Rec r && r.T.EndsWith("Handle") && !wantHandle) return r.TryGetValue("Value", out var inner) ? inner : null;
     if (wantHandle && !(v is Rec h && h.T == t)) { Rec w = new Rec(t); if (v != null) w["Value"] = v; return w; }
     return v;
@@ -193,7 +193,7 @@ internal partial class GarsatoAPIPINVOKE {
   static IntPtr L(HandleRef h, string k, string t) {
     Rec r = R(h);
     if (r == null) return IntPtr.Zero;
-    Arr a = (Arr)New(t); a.AddRange(List(r, k).Select(Cl));
+    Arr a = (Arr)New(t); a.AddRange(((Arr)Parse(List(r, k), t)).Select(Cl));
     return H(a);
   }
   /// <summary>A setter of a whole list that add and remove also change.</summary>
@@ -202,9 +202,10 @@ internal partial class GarsatoAPIPINVOKE {
   // ---- arrays ----
 
   static Arr A(HandleRef h) { return O(h) as Arr; }
-  static bool InRange(Arr a, int i, int extra = 0) {
+  /// <summary>Whether the index is in range; report raises the error, where the wrapper checks for one (a call given an object).</summary>
+  static bool InRange(Arr a, int i, int extra = 0, bool report = false) {
     if (a != null && i >= 0 && i < a.Count + extra) return true;
-    if (a != null) Fail(new ArgumentOutOfRangeException("index", i, "index out of range"));
+    if (a != null && report) Fail(new ArgumentOutOfRangeException("index", i, "index out of range"));
     return false;
   }
   static int Size(HandleRef h) { return A(h)?.Count ?? 0; }
@@ -230,9 +231,9 @@ internal partial class GarsatoAPIPINVOKE {
     Arr a = A(h);
     return InRange(a, i) ? H(borrowed ? a[i] : Cl(a[i])) : IntPtr.Zero;
   }
-  static void Set(HandleRef h, int i, object v) { Arr a = A(h); if (InRange(a, i)) a[i] = Arg(v); }
+  static void Set(HandleRef h, int i, object v) { Arr a = A(h); if (InRange(a, i, 0, v is HandleRef)) a[i] = Arg(v); }
   static void Push(HandleRef h, object v) { A(h)?.Add(Arg(v)); }
-  static void Insert(HandleRef h, int i, object v) { Arr a = A(h); if (InRange(a, i, 1)) a.Insert(i, Arg(v)); }
+  static void Insert(HandleRef h, int i, object v) { Arr a = A(h); if (InRange(a, i, 1, v is HandleRef)) a.Insert(i, Arg(v)); }
   static void Append(HandleRef h, HandleRef other) { Arr a = A(h), b = A(other); if (a != null && b != null) a.AddRange(b.Select(Cl)); }
   static IntPtr Find(HandleRef h, HandleRef id) {
     Arr a = A(h); Id i = O<Id>(id);

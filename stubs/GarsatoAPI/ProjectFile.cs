@@ -4,6 +4,7 @@ namespace Garsato {
 using System;
 using System.Globalization;
 using System.Linq;
+using System.Runtime.InteropServices;
 using System.Xml.Linq;
 
 internal partial class GarsatoAPIPINVOKE {
@@ -79,6 +80,22 @@ internal partial class GarsatoAPIPINVOKE {
       case "Date": case "DateTime": case "Duration": case "TimeOfDay": return new Tm(s.Length > 0 ? long.Parse(s, inv) : 0, s.Length > 0);
       case "Variant": { Rec var = new Rec("Variant"); var["V"] = s; return var; }
       default: return New(t);
+    }
+  }
+
+  /// <summary>A field value read from a file is text: it is read as the field type written with it.</summary>
+  public static IntPtr UserFieldValue_getValue(HandleRef h) {
+    IntPtr p = G(h, "Value", "Variant");
+    if (p != IntPtr.Zero && O(p) is Rec v && v.TryGetValue("V", out var x) && x is string s) v["V"] = Typed(s, V<string>(h, "Type"));
+    return p;
+  }
+  static object Typed(string s, string type) {
+    switch (type) {
+      case "UF_INTEGER": return int.TryParse(s, NumberStyles.Integer, inv, out int i) ? (object)i : s;
+      case "UF_FLOAT": return double.TryParse(s, NumberStyles.Float, inv, out double d) ? (object)d : s;
+      case "UF_BOOL": return s == "true";
+      case "UF_START_DATE": case "UF_FINISH_DATE": return Parse(s, "DateTime");
+      default: return s;
     }
   }
 }

@@ -113,11 +113,8 @@ internal partial class GarsatoAPIPINVOKE {
   public static void Transform_copy(HandleRef h, HandleRef o) { Copy(h, o); }
   public static void Transform_setMatrix(HandleRef t, double a, double b, double c, double d, double e, double f, double g, double h, double i, double j, double k, double l, double m, double n, double o, double p) { SetM(t, new[] { a, b, c, d, e, f, g, h, i, j, k, l, m, n, o, p }); }
   public static void Transform_setToIdentity(HandleRef h) { SetM(h, (double[])identity.Clone()); }
-  public static IntPtr Transform_getInverse(HandleRef h) {
-    double[] r = Inverse(Va(h));
-    if (r == null) Fail(new InvalidOperationException("the transform is singular"));
-    return Vn(r ?? (double[])identity.Clone());
-  }
+  /// <summary>A singular transform has no inverse: the identity is returned (the wrapper checks for no error).</summary>
+  public static IntPtr Transform_getInverse(HandleRef h) { return Vn(Inverse(Va(h)) ?? (double[])identity.Clone()); }
   public static IntPtr Transform_mult__SWIG_0(HandleRef a, HandleRef b) { return Vn(Mul(Va(a), Va(b))); }
   public static IntPtr Transform_mult__SWIG_1(HandleRef p, HandleRef t) {
     double[] v = Va(p), m = Va(t), r = new double[4];
