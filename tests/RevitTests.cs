@@ -26,6 +26,7 @@ material|RED|Red|255 0 0|40
 type|WALL|Walls|Basic Wall|Generic|RED
 symbol|DOOR|Doors|Single|0915
 symbol|KNOB|Door Hardware|Knob|Brass
+symbol|TREE|Planting|RPC Tree|Maple|RED
 element|W1|Wall A|WALL|L1|0 0 0 10 1 10
 param|Dimensions|Length|double|10|length
 param|Identity Data|Mark|string|W-1
@@ -33,6 +34,7 @@ param|Identity Data|Workset|int|7
 element|D1|Door A|DOOR|L1|0 0 0 3 1 7|at=2 0 0
 element|K1|Knob A|KNOB|L1|0 0 0 1 1 1|at=4 0 3|super=D1
 element|X1|Hidden|WALL|L2|0 0 10 1 1 11|hidden
+element|T1|Tree A|TREE|L2|0 0 0 2 2 8|at=20 0 10|rpc
 room|R1|Office|L1|0 0 0 10 10 9
 view3d|V|{3D}|20 -20 20|0 0 1|-1 1 -1
 plan|P1|Level 1|L1
@@ -85,6 +87,11 @@ active|V
     Assert.Equal(6, geometry.Descendants("Shell").Count());
     Assert.All(geometry.Descendants("Material"), m => Assert.Equal("1 0 0|0.4 0.4 0.4", m.Attribute("Diffuse").Value + "|" + m.Attribute("Transmission").Value));
     Assert.Single(Named(x, "Door A"));
+    var tree = Named(x, "Tree A").Single();
+    Assert.Equal(new[] { "Planting", "RPC Tree", "Maple" }, tree.Ancestors().Take(3).Reverse().Select(e => (string)e.Attribute("Name")));
+    var treeGeometry = tree.Elements("Include").Select(i => x.Descendants("Entity").Single(e => (string)e.Attribute("ID") == (string)i.Attribute("EntityID"))).ToList();
+    Assert.Equal(6, treeGeometry.Sum(g => g.Descendants("Shell").Count()));
+    Assert.All(treeGeometry.SelectMany(g => g.Descendants("Material")), m => Assert.Equal("1 0 0", m.Attribute("Diffuse").Value));
     Assert.Empty(Named(x, "Hidden"));
     Assert.Equal("true", (string)Named(x, "Office").Single().Attribute("Workspace"));
     Assert.Equal("20 -20 20", (string)x.Root.Element("Camera").Attribute("Position"));

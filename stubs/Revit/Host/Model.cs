@@ -4,7 +4,7 @@
 //   unit|data type|unit|factor from internal units          workset|number|name        phase|name
 //   level|key|name|elevation        material|key|name|r g b|transparency 0-100        category|name|material key
 //   type|key|category|family|type[|material key]   (a system type)     symbol|key|... (a loadable family's type)
-//   element|key|name|type key|level key|x0 y0 z0 x1 y1 z1 (a box)[|material=key][|at=x y z[ angle]][|super=key][|hidden]
+//   element|key|name|type key|level key|x0 y0 z0 x1 y1 z1 (a box)[|material=key][|at=x y z[ angle]][|super=key][|hidden][|rpc (RPC content)]
 //   room|key|name|level key|box     param|group|name|double/int/yesno/string/id|value[|data type[|built-in]] (of the line above)
 //   view3d|key|name|eye x y z|up x y z|forward x y z[|template][|hide=category,...][|isolate=key,...]
 //   plan|key|name|level key         sheet|key|name|view key,...        active|view key        link|key|name|model file|x y z
@@ -64,6 +64,7 @@ namespace RevitHost
                         e.BoxMaterial = opt.TryGetValue("material", out var m) ? (Material)keys[m] : type.BoxMaterial;
                         e.Placement = Placement(opt.TryGetValue("at", out var a) ? nums(a) : null);
                         e.Hidden = opt.ContainsKey("hidden");
+                        e.Rpc = opt.ContainsKey("rpc");
                         if (opt.TryGetValue("super", out var s)) ((FamilyInstance)e).SuperComponent = keys[s];
                         Leveled(e, f[4], keys);
                         break;

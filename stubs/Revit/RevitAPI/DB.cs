@@ -49,6 +49,7 @@ namespace Autodesk.Revit.DB
         internal Material BoxMaterial;
         internal Transform Placement;
         internal bool Hidden;
+        internal bool Rpc;
         internal ElementType Type;
         public ElementId Id { get; internal set; }
         public string UniqueId { get; internal set; }

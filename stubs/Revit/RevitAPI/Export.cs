@@ -83,6 +83,7 @@ namespace Autodesk.Revit.DB
     /// Walks the elements a 3D view shows and reports them to the context: per element its begin, then for a
     /// family instance an instance group with its placement (geometry in the symbol's frame), for a link a link
     /// group walking the linked document, otherwise the material and one polymesh per triangulated face; then its end.
+    /// RPC content goes to a photo-render context by OnRPC alone, without its mesh.
     /// The walk stops at the next element once the context reports it is cancelled.
     /// </summary>
     public class CustomExporter : IDisposable
@@ -128,6 +129,7 @@ namespace Autodesk.Revit.DB
 
         void Geometry(Element e, Transform t)
         {
+            if (e.Rpc && ctx is IPhotoRenderContext) { ctx.OnRPC(new RPCNode()); return; }
             Material m = e.BoxMaterial ?? e.Category?.Material;
             ctx.OnMaterial(new MaterialNode { MaterialId = m?.Id ?? ElementId.InvalidElementId, Color = m?.Color ?? Color.Invalid, Transparency = (m?.Transparency ?? 0) / 100.0 });
             foreach (Face f in new Solid(e.Box, t, m).Faces) ctx.OnPolymesh(new PolymeshTopology { M = f.Triangulate() });
