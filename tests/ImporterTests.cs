@@ -50,6 +50,21 @@ public class ImporterTests {
   }
 
   [Fact]
+  public void GenericFileIsWrittenAndLogged() {
+    var log = new G.Log();
+    var example = new BoxExample();
+    example.setSharedLog(log);
+    string file = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".xml");
+    Assert.True(example.ImportToGenericFile(file, file));
+    Assert.Equal(3, XDocument.Load(file).Descendants("Entity").Count());
+    Assert.Equal("Wrote " + file + ": 3 entities", log.getText().toUTF8());
+    var failing = new BoxExample();
+    failing.setSharedLog(log);
+    Assert.False(failing.ImportToGenericFile(file, Path.Combine(file, "x.xml")));
+    Assert.StartsWith("[ERROR]: can't write " + Path.Combine(file, "x.xml"), log.getText().toUTF8().Split('\n')[1]);
+  }
+
+  [Fact]
   public void ConfigReadsBackWhatWasSetAndDefaultsOtherwise() {
     G.Config.InitConfig(@"SOFTWARE\GarsatoTests");
     string name = "Value" + Guid.NewGuid().ToString("N");

@@ -176,33 +176,35 @@ task T1|Pour|2024-01-01|2024-01-03|Site/Floor/Slab";
   static IEnumerable<T> All<T>(Control c) => c.Controls.Cast<Control>().SelectMany(All<T>).Concat(c.Controls.OfType<T>());
 
   [Fact]
-  public void SettingsFormSavesEveryOptionAndTheFilterOnClose() {
+  public void SettingsPluginSavesEveryOptionAndTheFilterOnClose() {
     Nw.ActiveDocument = ModelReader.Parse(Model.Split('\n'));
     CNavisworksConfig.ExportTasks = false;
     var bools = s_settings.Where(p => p.PropertyType == typeof(bool)).ToArray();
     var before = bools.Select(p => (bool)p.GetValue(null)).ToArray();
-    var form = new ExportSettingsForm();
-    // CPropertyCategoryItem.GetProperties shows two message boxes; close them.
-    var timer = new Timer { Interval = 200 };
-    timer.Tick += (s, e) => { foreach (var f in System.Windows.Forms.Application.OpenForms.Cast<Form>().Where(f => f != form).ToList()) f.Close(); };
-    timer.Start();
-    form.Show();
-    var boxes = All<CheckBox>(form).ToList();
-    Assert.Equal(bools.Length, boxes.Count);
-    foreach (var box in boxes) box.Checked = !box.Checked;
-    Assert.False(boxes.Single(b => b.Text == "Build resources").Enabled);
-    var edits = All<TextBox>(form).ToList();
-    edits[0].Text = "-5";
-    edits[1].Text = "Area; Net Volume;";
-    var categories = All<ListBox>(form).Single(l => !(l is CheckedListBox));
-    var properties = All<CheckedListBox>(form).Single();
-    categories.SelectedIndex = categories.Items.Cast<object>().Select(c => c.ToString()).ToList().IndexOf("Element");
-    properties.SetItemChecked(properties.Items.Cast<object>().Select(p => p.ToString()).ToList().IndexOf("Note"), true);
-    categories.SelectedIndex = categories.Items.Cast<object>().Select(c => c.ToString()).ToList().IndexOf("Misc");
-    properties.SetItemChecked(0, true);
-    form.Close();
-    timer.Stop();
+    int boxCount = 0;
+    bool buildResourcesEnabled = true;
+    using (var dialogs = new Dialogs()) {
+      dialogs.Answer(form => form.BeginInvoke((Action)(() => {
+        var boxes = All<CheckBox>(form).ToList();
+        boxCount = boxes.Count;
+        foreach (var box in boxes) box.Checked = !box.Checked;
+        buildResourcesEnabled = boxes.Single(b => b.Text == "Build resources").Enabled;
+        var edits = All<TextBox>(form).ToList();
+        edits[0].Text = "-5";
+        edits[1].Text = "Area; Net Volume;";
+        var categories = All<ListBox>(form).Single(l => !(l is CheckedListBox));
+        var properties = All<CheckedListBox>(form).Single();
+        categories.SelectedIndex = categories.Items.Cast<object>().Select(c => c.ToString()).ToList().IndexOf("Element");
+        properties.SetItemChecked(properties.Items.Cast<object>().Select(p => p.ToString()).ToList().IndexOf("Note"), true);
+        categories.SelectedIndex = categories.Items.Cast<object>().Select(c => c.ToString()).ToList().IndexOf("Misc");
+        properties.SetItemChecked(0, true);
+        form.Close();
+      })));
+      Assert.Equal(0, new CSynchroPluginSettings().Execute());
+    }
 
+    Assert.Equal(bools.Length, boxCount);
+    Assert.False(buildResourcesEnabled);
     Assert.Equal(before.Select(b => !b), bools.Select(p => (bool)p.GetValue(null)));
     Assert.Equal(0, CNavisworksConfig.Limit3DObjectTreeValue);
     Assert.Equal(new[] { "Area", "Net Volume" }, CNavisworksConfig.ExportOnlyMatchingUserFieldsNames);

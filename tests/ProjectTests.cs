@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
-using System.Xml.Linq;
 using Xunit;
 using G = Garsato;
 
@@ -105,17 +104,6 @@ public class ProjectTests {
     Assert.True(exporter.Export(second));
     Assert.Equal(second, exporter.Exported);
     Assert.Equal("Install boxes", G.IProjectDocument.Open(second, "", "").getPoject().getAllTasks().at(0).getName().toUTF8());
-  }
-
-  [Fact]
-  public void SelectionHoldsTheSelectedIDs() {
-    string file = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".spx");
-    var id = Guid.NewGuid().ToString("B");
-    new XElement("Project", new XElement("Selection", new XAttribute("PrimarySelectedTaskID", id), new XElement("SelectedTaskID", new XAttribute("n", 1), id))).Save(file);
-    var selection = G.IProjectDocument.Open(file, "", "").getPoject().getSelection();
-    Assert.True(selection.getSelectedTaskID().at(0).equal(selection.getPrimarySelectedTaskID()));
-    Assert.Equal(id.ToUpperInvariant(), selection.getPrimarySelectedTaskID().toString().toUTF8());
-    Assert.Equal(0, selection.getSelectedEntityID().size());
   }
 
   [Fact]

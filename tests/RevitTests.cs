@@ -176,30 +176,38 @@ active|V
     Assert.Equal("old", File.ReadAllText(m_file));
   }
 
-  // The settings form saves what is changed in it on Close, shows it at the next opening, and Reset restores the defaults.
+  // The settings command's form shows the library's version, saves what is changed in it on Close, shows it at the next
+  // opening, and Reset restores the defaults.
   [Fact]
-  public void SettingsFormSavesShowsAndResets() {
-    var form = new MELRONO.ExportSettingsForm();
-    form.Show();
-    Find<CheckBox>(form, "cb_nestedElements").Checked = true;
-    Find<CheckBox>(form, "cb_onlyMatchingUserFields").Checked = true;
-    foreach (string s in new[] { "Mark", "Area" }) { Find<TextBox>(form, "tb_stringInput").Text = s; Find<Button>(form, "buttonAdd").PerformClick(); }
-    Find<ListBox>(form, "lb_stringsToMatch").SelectedIndex = 1;
-    Find<Button>(form, "buttonRemove").PerformClick();
-    Find<ComboBox>(form, "comboResourceType").SelectedIndex = 2;
-    Find<Button>(form, "buttonClose").PerformClick();
-    Assert.Equal(DialogResult.OK, form.DialogResult);
+  public void SettingsCommandSavesShowsAndResets() {
+    string version = null;
+    Answer(form => form.BeginInvoke((Action)(() => {
+      version = Find<Label>(form, "labelBuildVersion").Text;
+      Find<CheckBox>(form, "cb_nestedElements").Checked = true;
+      Find<CheckBox>(form, "cb_onlyMatchingUserFields").Checked = true;
+      foreach (string s in new[] { "Mark", "Area" }) { Find<TextBox>(form, "tb_stringInput").Text = s; Find<Button>(form, "buttonAdd").PerformClick(); }
+      Find<ListBox>(form, "lb_stringsToMatch").SelectedIndex = 1;
+      Find<Button>(form, "buttonRemove").PerformClick();
+      Find<ComboBox>(form, "comboResourceType").SelectedIndex = 2;
+      Find<Button>(form, "buttonClose").PerformClick();
+    })));
+    Assert.Equal(Result.Succeeded, Host.Execute(new RevitExportSettingsCommand(), Load(House)));
+    Assert.Equal(typeof(Garsato.Importer).Assembly.GetName().Version.ToString(), version);
     Settings.Reload();
     Assert.Equal(new object[] { true, 2, "Mark" }, new[] { Settings["s_nestedAsSeparate"], Settings["s_comboResourceTypeSelectedIndex"], ((ArrayList)Settings["s_stringsToMatch"]).Cast<string>().Single() });
-    form = new MELRONO.ExportSettingsForm();
-    form.Show();
-    Func<object[]> shown = () => new object[] { Find<CheckBox>(form, "cb_nestedElements").Checked, Find<ComboBox>(form, "comboResourceType").SelectedIndex, Find<ListBox>(form, "lb_stringsToMatch").Items.Count };
-    Assert.Equal(new object[] { true, 2, 1 }, shown());
-    Answer();
-    Find<Button>(form, "buttonSetDefaults").PerformClick();
-    Assert.Equal(new object[] { false, 0, 0 }, shown());
+    object[] shown = null, reset = null;
+    Func<Form, object[]> values = form => new object[] { Find<CheckBox>(form, "cb_nestedElements").Checked, Find<ComboBox>(form, "comboResourceType").SelectedIndex, Find<ListBox>(form, "lb_stringsToMatch").Items.Count };
+    m_dialogs.Stop();
+    Answer(form => form.BeginInvoke((Action)(() => {
+      shown = values(form);
+      Find<Button>(form, "buttonSetDefaults").PerformClick();
+      reset = values(form);
+      Find<Button>(form, "buttonClose").PerformClick();
+    })));
+    Assert.Equal(Result.Succeeded, Host.Execute(new RevitExportSettingsCommand(), Load(House)));
+    Assert.Equal(new object[] { true, 2, 1 }, shown);
+    Assert.Equal(new object[] { false, 0, 0 }, reset);
     Assert.Equal(new[] { "Settings were reset to default values." }, m_boxes);
-    form.Close();
     Assert.False((bool)Settings["s_nestedAsSeparate"]);
   }
 }

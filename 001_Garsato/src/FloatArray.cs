@@ -43,16 +43,8 @@ public class FloatArray : IDisposable {
   public FloatArray() : this(GarsatoAPIPINVOKE.new_FloatArray(), true) {
   }
 
-  public int size() {
-    return GarsatoAPIPINVOKE.FloatArray_size(swigCPtr);
-  }
-
   public void reserve(int capacity) {
     GarsatoAPIPINVOKE.FloatArray_reserve(swigCPtr, capacity);
-  }
-
-  public float at(int index) {
-    return GarsatoAPIPINVOKE.FloatArray_at(swigCPtr, index);
   }
 
   public void add(float value) {

@@ -40,14 +40,6 @@ public class IAssignedResource : IDisposable {
     }
   }
 
-  public ID getID() {
-    return new ID(GarsatoAPIPINVOKE.IAssignedResource_getID(swigCPtr), true);
-  }
-
-  public ID getResourceID() {
-    return new ID(GarsatoAPIPINVOKE.IAssignedResource_getResourceID(swigCPtr), true);
-  }
-
 }
 
 }

@@ -40,20 +40,6 @@ public class IAssignedResourceArray : IDisposable {
     }
   }
 
-  public int size() {
-    return GarsatoAPIPINVOKE.IAssignedResourceArray_size(swigCPtr);
-  }
-
-  public IAssignedResource at(int index) {
-    return new IAssignedResource(GarsatoAPIPINVOKE.IAssignedResourceArray_at(swigCPtr, index), true);
-  }
-
-  public IAssignedResource find(ID id) {
-    IAssignedResource ret = new IAssignedResource(GarsatoAPIPINVOKE.IAssignedResourceArray_find(swigCPtr, ID.getCPtr(id)), true);
-    if (GarsatoAPIPINVOKE.SWIGPendingException.Pending) throw GarsatoAPIPINVOKE.SWIGPendingException.Retrieve();
-    return ret;
-  }
-
 }
 
 }

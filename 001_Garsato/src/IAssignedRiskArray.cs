@@ -40,10 +40,6 @@ public class IAssignedRiskArray : IDisposable {
     }
   }
 
-  public int size() {
-    return GarsatoAPIPINVOKE.IAssignedRiskArray_size(swigCPtr);
-  }
-
 }
 
 }

@@ -40,14 +40,6 @@ public class ICalendar : IDisposable {
     }
   }
 
-  public ID getID() {
-    return new ID(GarsatoAPIPINVOKE.ICalendar_getID(swigCPtr), true);
-  }
-
-  public String getName() {
-    return new String(GarsatoAPIPINVOKE.ICalendar_getName(swigCPtr), true);
-  }
-
 }
 
 }

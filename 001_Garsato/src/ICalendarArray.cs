@@ -40,20 +40,6 @@ public class ICalendarArray : IDisposable {
     }
   }
 
-  public int size() {
-    return GarsatoAPIPINVOKE.ICalendarArray_size(swigCPtr);
-  }
-
-  public ICalendar at(int index) {
-    return new ICalendar(GarsatoAPIPINVOKE.ICalendarArray_at(swigCPtr, index), true);
-  }
-
-  public ICalendar find(ID id) {
-    ICalendar ret = new ICalendar(GarsatoAPIPINVOKE.ICalendarArray_find(swigCPtr, ID.getCPtr(id)), true);
-    if (GarsatoAPIPINVOKE.SWIGPendingException.Pending) throw GarsatoAPIPINVOKE.SWIGPendingException.Retrieve();
-    return ret;
-  }
-
 }
 
 }

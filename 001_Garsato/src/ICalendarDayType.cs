@@ -40,14 +40,6 @@ public class ICalendarDayType : IDisposable {
     }
   }
 
-  public ID getID() {
-    return new ID(GarsatoAPIPINVOKE.ICalendarDayType_getID(swigCPtr), true);
-  }
-
-  public String getName() {
-    return new String(GarsatoAPIPINVOKE.ICalendarDayType_getName(swigCPtr), true);
-  }
-
 }
 
 }

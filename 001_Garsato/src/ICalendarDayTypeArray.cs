@@ -40,20 +40,6 @@ public class ICalendarDayTypeArray : IDisposable {
     }
   }
 
-  public int size() {
-    return GarsatoAPIPINVOKE.ICalendarDayTypeArray_size(swigCPtr);
-  }
-
-  public ICalendarDayType at(int index) {
-    return new ICalendarDayType(GarsatoAPIPINVOKE.ICalendarDayTypeArray_at(swigCPtr, index), true);
-  }
-
-  public ICalendarDayType find(ID id) {
-    ICalendarDayType ret = new ICalendarDayType(GarsatoAPIPINVOKE.ICalendarDayTypeArray_find(swigCPtr, ID.getCPtr(id)), true);
-    if (GarsatoAPIPINVOKE.SWIGPendingException.Pending) throw GarsatoAPIPINVOKE.SWIGPendingException.Retrieve();
-    return ret;
-  }
-
 }
 
 }

@@ -40,14 +40,6 @@ public class IViewpoint : IDisposable {
     }
   }
 
-  public ID getID() {
-    return new ID(GarsatoAPIPINVOKE.IViewpoint_getID(swigCPtr), true);
-  }
-
-  public String getName() {
-    return new String(GarsatoAPIPINVOKE.IViewpoint_getName(swigCPtr), true);
-  }
-
 }
 
 }

@@ -40,20 +40,6 @@ public class IViewpointArray : IDisposable {
     }
   }
 
-  public int size() {
-    return GarsatoAPIPINVOKE.IViewpointArray_size(swigCPtr);
-  }
-
-  public IViewpoint at(int index) {
-    return new IViewpoint(GarsatoAPIPINVOKE.IViewpointArray_at(swigCPtr, index), true);
-  }
-
-  public IViewpoint find(ID id) {
-    IViewpoint ret = new IViewpoint(GarsatoAPIPINVOKE.IViewpointArray_find(swigCPtr, ID.getCPtr(id)), true);
-    if (GarsatoAPIPINVOKE.SWIGPendingException.Pending) throw GarsatoAPIPINVOKE.SWIGPendingException.Retrieve();
-    return ret;
-  }
-
 }
 
 }

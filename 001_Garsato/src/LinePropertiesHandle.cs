@@ -40,15 +40,6 @@ public class LinePropertiesHandle : IDisposable {
     }
   }
 
-  public bool hasValue() {
-    return GarsatoAPIPINVOKE.LinePropertiesHandle_hasValue(swigCPtr);
-  }
-
-  public LineProperties getValue() {
-    IntPtr cPtr = GarsatoAPIPINVOKE.LinePropertiesHandle_getValue(swigCPtr);
-    return (cPtr == IntPtr.Zero) ? null : new LineProperties(cPtr, false);
-  }
-
 }
 
 }

@@ -9,8 +9,6 @@ using Garsato;
 using Document = Autodesk.Navisworks.Api.Document;
 using Op = syn_plugin.CNaviswroksImportProgress.CNavisWorksImportOperation;
 
-[assembly: System.Runtime.CompilerServices.InternalsVisibleTo("Tests")]
-
 namespace syn_plugin
 {
 	/// <summary>

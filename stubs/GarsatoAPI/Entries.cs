@@ -425,12 +425,7 @@ internal partial class GarsatoAPIPINVOKE {
   public static void Exporter_copy(HandleRef h, HandleRef a) { Copy(h, a); }
   public static bool Exporter_isNull(HandleRef h) { return !Valid(h); }
   public static void FloatArray_add(HandleRef h, float a) { Push(h, a); }
-  public static float FloatArray_at(HandleRef h, int a) { return At<float>(h, a); }
   public static void FloatArray_reserve(HandleRef h, int a) { Reserve(h, a); }
-  public static int FloatArray_size(HandleRef h) { return Size(h); }
-  public static IntPtr IAssignedResourceArray_at(HandleRef h, int a) { return AtH(h, a); }
-  public static IntPtr IAssignedResourceArray_find(HandleRef h, HandleRef a) { return Find(h, a); }
-  public static int IAssignedResourceArray_size(HandleRef h) { return Size(h); }
   public static IntPtr IAssignedResourceGroupArray_at(HandleRef h, int a) { return AtH(h, a); }
   public static void IAssignedResourceGroupArray_copy(HandleRef h, HandleRef a) { Copy(h, a); }
   public static IntPtr IAssignedResourceGroupArray_find(HandleRef h, HandleRef a) { return Find(h, a); }
@@ -451,19 +446,6 @@ internal partial class GarsatoAPIPINVOKE {
   public static IntPtr IAssignedResourceGroup_getUseProfileID(HandleRef h) { return G(h, "UseProfileID", "ID"); }
   public static bool IAssignedResourceGroup_getUseReverseDirectionByPath(HandleRef h) { return V<bool>(h, "UseReverseDirectionByPath"); }
   public static bool IAssignedResourceGroup_isValid(HandleRef h) { return Valid(h); }
-  public static IntPtr IAssignedResource_getID(HandleRef h) { return G(h, "ID", "ID"); }
-  public static IntPtr IAssignedResource_getResourceID(HandleRef h) { return G(h, "ResourceID", "ID"); }
-  public static int IAssignedRiskArray_size(HandleRef h) { return Size(h); }
-  public static IntPtr ICalendarArray_at(HandleRef h, int a) { return AtH(h, a); }
-  public static IntPtr ICalendarArray_find(HandleRef h, HandleRef a) { return Find(h, a); }
-  public static int ICalendarArray_size(HandleRef h) { return Size(h); }
-  public static IntPtr ICalendarDayTypeArray_at(HandleRef h, int a) { return AtH(h, a); }
-  public static IntPtr ICalendarDayTypeArray_find(HandleRef h, HandleRef a) { return Find(h, a); }
-  public static int ICalendarDayTypeArray_size(HandleRef h) { return Size(h); }
-  public static IntPtr ICalendarDayType_getID(HandleRef h) { return G(h, "ID", "ID"); }
-  public static IntPtr ICalendarDayType_getName(HandleRef h) { return G(h, "Name", "String"); }
-  public static IntPtr ICalendar_getID(HandleRef h) { return G(h, "ID", "ID"); }
-  public static IntPtr ICalendar_getName(HandleRef h) { return G(h, "Name", "String"); }
   public static void ICircle_copy(HandleRef h, HandleRef a) { Copy(h, a); }
   public static IntPtr ICircle_getPoint1(HandleRef h) { return G(h, "Point1", "Point3D"); }
   public static IntPtr ICircle_getPoint2(HandleRef h) { return G(h, "Point2", "Point3D"); }
@@ -1316,11 +1298,6 @@ internal partial class GarsatoAPIPINVOKE {
   public static IntPtr IUser_getRoleID(HandleRef h) { return G(h, "RoleID", "ID"); }
   public static IntPtr IUser_getTelephoneNumber(HandleRef h) { return G(h, "TelephoneNumber", "String"); }
   public static bool IUser_isValid(HandleRef h) { return Valid(h); }
-  public static IntPtr IViewpointArray_at(HandleRef h, int a) { return AtH(h, a); }
-  public static IntPtr IViewpointArray_find(HandleRef h, HandleRef a) { return Find(h, a); }
-  public static int IViewpointArray_size(HandleRef h) { return Size(h); }
-  public static IntPtr IViewpoint_getID(HandleRef h) { return G(h, "ID", "ID"); }
-  public static IntPtr IViewpoint_getName(HandleRef h) { return G(h, "Name", "String"); }
   public static void Image_copy(HandleRef h, HandleRef a) { Copy(h, a); }
   public static IntPtr Image_create() { return N("Image"); }
   public static void Image_generateIDs(HandleRef h) { Gen(h); }
@@ -1404,8 +1381,6 @@ internal partial class GarsatoAPIPINVOKE {
   public static void Issue_setUpdatedTimestamp(HandleRef h, HandleRef a) { S(h, "UpdatedTimestamp", a); }
   public static void Issue_setUpdatedUserID(HandleRef h, HandleRef a) { S(h, "UpdatedUserID", a); }
   public static void Issue_setViewpoint(HandleRef h, HandleRef a) { S(h, "Viewpoint", a); }
-  public static IntPtr LinePropertiesHandle_getValue(HandleRef h) { return G(h, "Value", "LineProperties"); }
-  public static bool LinePropertiesHandle_hasValue(HandleRef h) { return Has(h, "Value"); }
   public static void MainGrid_copy(HandleRef h, HandleRef a) { Copy(h, a); }
   public static IntPtr MainGrid_create() { return N("MainGrid"); }
   public static IntPtr MainGrid_getColourOfMajorLines(HandleRef h) { return G(h, "ColourOfMajorLines", "ColorRGB"); }
