@@ -220,7 +220,7 @@ namespace SYN
 		private void SaveListBoxContents()
 		{
 			// save all list box items to the settings
-			ArrayList settings = Settings.Default.s_stringsToMatch ?? new ArrayList();
+			ArrayList settings = Settings.Default.s_stringsToMatch ?? (Settings.Default.s_stringsToMatch = new ArrayList());
 
 			if (settings.Count > 0)
 			{
