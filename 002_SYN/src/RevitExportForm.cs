@@ -129,7 +129,10 @@ namespace SYN
                     DialogResult = DialogResult.Cancel;
                     MessageBox.Show(RevitExportResource.CANCEL_FILE_NOT_SAVED, RevitExportResource.MESSAGE_BOX_TITLE, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 }
-                DialogResult = DialogResult.OK;
+                else
+                {
+                    DialogResult = DialogResult.OK;
+                }
                 Close();
             }
             else
@@ -193,9 +196,12 @@ namespace SYN
                     DialogResult = DialogResult.Cancel;
                     MessageBox.Show(RevitExportResource.CANCEL_FILE_NOT_SAVED, RevitExportResource.MESSAGE_BOX_TITLE, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 }
-                DialogResult = DialogResult.OK;
+                else
+                {
+                    DialogResult = DialogResult.OK;
+                }
                 Close();
-                return DialogResult.Cancel;
+                return DialogResult;
             }
             else
             {
