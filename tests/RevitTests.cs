@@ -166,6 +166,16 @@ active|V
     Assert.Equal(0, new FileInfo(m_file).Length);
   }
 
+  // Elements after a link within a linked model stay in that model.
+  [Fact]
+  public void NestedLinkReturnsToItsOuterModel() {
+    string inner = Path.ChangeExtension(m_file, "inner.txt"), outer = Path.ChangeExtension(m_file, "outer.txt");
+    File.WriteAllText(inner, "document|Inner\nlevel|L|Level 1|0\ntype|WALL|Walls|Basic Wall|Inner\nelement|I1|Inner Wall|WALL|L|0 0 0 1 1 1");
+    File.WriteAllText(outer, $"document|Outer\nlevel|L|Level 1|0\ntype|WALL|Walls|Basic Wall|Outer\nlink|I|Inner|{inner}|5 0 0\nelement|O1|Outer Wall|WALL|L|0 0 0 2 2 2");
+    var x = Export(House + $"link|O|Outer|{outer}|0 10 0");
+    Assert.Equal("Outer - linked", (string)Named(x, "Outer Wall").Single().Ancestors().ElementAt(3).Attribute("Name"));
+  }
+
   [Fact]
   public void ReadOnlyTargetIsReportedAndKept() {
     File.WriteAllText(m_file, "old");

@@ -26,9 +26,9 @@ namespace SYN {
         /// </summary>
         private int m_nestedness;
         /// <summary>
-        /// Saved depth of the host document while a link is being walked, restored in OnLinkEnd.
+        /// Document and depth in effect at each OnLinkBegin, restored in the matching OnLinkEnd.
         /// </summary>
-        private int m_masterNestedness;
+        private Stack<KeyValuePair<Document, int>> m_linkStack = new Stack<KeyValuePair<Document, int>>();
 
         private Garsato.Material m_currentSynMaterial;
         private ElementId m_currentElementId;
@@ -248,12 +248,12 @@ namespace SYN {
         public Autodesk.Revit.DB.RenderNodeAction OnLinkBegin(Autodesk.Revit.DB.LinkNode node) {
             Transform linkTransform = ((GroupNode)node).GetTransform();
             Document linkDocument = (node).GetDocument();
+            m_linkStack.Push(new KeyValuePair<Document, int>(m_doc, m_nestedness));
             // Only links reached at depth 0 or 1 switch the active document; deeper links keep the
             // current document and depth.
             if (m_nestedness <= 1) {
 
                 m_doc = linkDocument;
-                m_masterNestedness = m_nestedness;
                 // Depth resets so elements inside the link count as top-level and enter that
                 // document's tree.
                 m_nestedness = 0;
@@ -271,13 +271,13 @@ namespace SYN {
         }
 
         /// <summary>
-        /// Return to the master document and its nestedness
+        /// Return to the document and nestedness the link was entered from
         /// </summary>
         public void OnLinkEnd(Autodesk.Revit.DB.LinkNode node) {
-            // Always returns to the host document, so links nested inside links would not restore
-            // the outer link.
-            m_doc = m_masterDoc;
-            m_nestedness = m_masterNestedness;
+            // Returns to the document and depth in effect when the matching link began.
+            KeyValuePair<Document, int> outer = m_linkStack.Pop();
+            m_doc = outer.Key;
+            m_nestedness = outer.Value;
         }
 
         public void OnMaterial(Autodesk.Revit.DB.MaterialNode node) {
@@ -424,8 +424,9 @@ namespace SYN {
             try {
                 int nPoints = polyline.NumberOfCoordinates;
 
-                // This early return leaves the entity opened above without a matching CloseEntity.
+                // This early return closes the entity opened above before skipping.
                 if (nPoints < 2) {
+                    m_dg.CloseEntity();
                     return Autodesk.Revit.DB.RenderNodeAction.Skip;
                 }
 
