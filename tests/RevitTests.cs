@@ -161,7 +161,7 @@ active|V
   public void CancelStopsTheExport() {
     string model = House + string.Concat(Enumerable.Range(0, 300).Select(i => $"element|E{i}|E{i}|WALL|L1|{i} 5 0 {i + 1} 6 1\n"));
     Answer(f => { if (f is RevitExportCancelForm) f.Controls.OfType<Button>().Single().PerformClick(); });
-    Assert.Equal(Result.Succeeded, Host.Execute(new RevitExportCommand(), Load(model)));
+    Assert.Equal(Result.Cancelled, Host.Execute(new RevitExportCommand(), Load(model)));
     Assert.Equal(new[] { "Saving the file failed." }, m_boxes);
     Assert.Equal(0, new FileInfo(m_file).Length);
   }
@@ -181,7 +181,7 @@ active|V
     File.WriteAllText(m_file, "old");
     File.SetAttributes(m_file, FileAttributes.ReadOnly);
     Answer();
-    Assert.Equal(Result.Succeeded, Host.Execute(new RevitExportCommand(), Load(House)));
+    Assert.Equal(Result.Cancelled, Host.Execute(new RevitExportCommand(), Load(House)));
     Assert.Equal(new[] { "The file is read-only.", "Saving the file failed." }, m_boxes.Skip(1)); // after the dialog's overwrite question
     Assert.Equal("old", File.ReadAllText(m_file));
   }

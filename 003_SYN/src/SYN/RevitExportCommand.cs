@@ -53,8 +53,8 @@ namespace SYN
                 // throws.
                 using (RevitExportForm form = new RevitExportForm(m_Revit, m_commandData))
                 {
-                    // Only an explicit Cancel from the save dialog reports Cancelled to Revit; any
-                    // other result falls through and the command reports Succeeded.
+                    // A cancelled save dialog, or an export that failed or was cancelled, reports
+                    // Cancelled to Revit; a written file falls through and reports Succeeded.
                     if (DialogResult.Cancel == form.SaveFile())
                     {
                         return Autodesk.Revit.UI.Result.Cancelled;

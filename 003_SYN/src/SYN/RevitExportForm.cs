@@ -121,8 +121,11 @@ namespace SYN
                     this.DialogResult = DialogResult.Cancel;
                     MessageBox.Show(RevitExportResource.CANCEL_FILE_NOT_SAVED, RevitExportResource.MESSAGE_BOX_TITLE, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 }
+                else
+                {
+                    this.DialogResult = DialogResult.OK;
+                }
 
-                this.DialogResult = DialogResult.OK;
                 this.Close();
             }
             else
@@ -186,10 +189,13 @@ namespace SYN
                     this.DialogResult = DialogResult.Cancel;
                     MessageBox.Show(RevitExportResource.CANCEL_FILE_NOT_SAVED, RevitExportResource.MESSAGE_BOX_TITLE, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 }
+                else
+                {
+                    this.DialogResult = DialogResult.OK;
+                }
 
-                this.DialogResult = DialogResult.OK;
                 this.Close();
-                return DialogResult.OK;
+                return this.DialogResult;
             }
             else
             {
