@@ -220,10 +220,10 @@ namespace SYN {
         public Autodesk.Revit.DB.RenderNodeAction OnInstanceBegin(Autodesk.Revit.DB.InstanceNode node) {
             m_dg.OpenEntity();
             try {
-                // The instance transform is applied to the entity just opened; if the cast or
+                // The instance transform is applied to the entity just opened; if the
                 // conversion throws, the entity stays open with no transform so OnInstanceEnd
                 // still balances it.
-                Transform instanceTransform = ((GroupNode)node).GetTransform();
+                Transform instanceTransform = node.GetTransform();
                 Garsato.Transform sdkInstanceTransform = m_dg.RevitTransformToSynchroTransform(instanceTransform);
                 m_dg.SetTransform(sdkInstanceTransform);
             } catch (Exception) { }
@@ -246,8 +246,8 @@ namespace SYN {
         /// Structure - save in map
         /// </summary>
         public Autodesk.Revit.DB.RenderNodeAction OnLinkBegin(Autodesk.Revit.DB.LinkNode node) {
-            Transform linkTransform = ((GroupNode)node).GetTransform();
-            Document linkDocument = (node).GetDocument();
+            Transform linkTransform = node.GetTransform();
+            Document linkDocument = node.GetDocument();
             m_linkStack.Push(new KeyValuePair<Document, int>(m_doc, m_nestedness));
             // Only links reached at depth 0 or 1 switch the active document; deeper links keep the
             // current document and depth.
@@ -394,17 +394,17 @@ namespace SYN {
         //splines are made out of segments
         public Autodesk.Revit.DB.RenderNodeAction OnCurve(Autodesk.Revit.DB.CurveNode node) {
             Curve curve = node.GetCurve();
-            if ((GeometryObject)curve != null) {
+            if (curve != null) {
                 try {
                     // Unbound curves have no finite extent to sample, so they are skipped.
                     if (curve.IsBound)  // facilitate below as a generic capability to be expanded on as needed
                     {
                         Line line = curve as Line;
-                        if ((GeometryObject)null != (GeometryObject)line) {
+                        if (line != null) {
                             m_dg.ScanLine(line, null);
                         } else {
                             // Non-line curves are turned into point lists by tessellation.
-                            IList<XYZ> xyzPoints = curve.Tessellate() as IList<XYZ>;
+                            IList<XYZ> xyzPoints = curve.Tessellate();
                             m_dg.ScanTesselated(xyzPoints, "Tesselated Curve");
                         }
                     } else {
