@@ -1828,14 +1828,14 @@ namespace SYN
                                     // Transparency is in percent from 0 to 100 and is scaled to 0
                                     // to 1. For example, 40 gives 0.4 on each channel of the
                                     // transmission colour.
-                                    double transparent = revmat.Transparency / (double)100;
+                                    double transparent = revmat.Transparency / 100.0;
                                     // Revit colour channels are bytes from 0 to 255, and the
                                     // Synchro colour takes 0 to 1. For example, red 128 gives
                                     // about 0.502.
                                     Garsato.ColorRGB rgb = new Garsato.ColorRGB(
-                                        revmat.Color.Red / (double)255,
-                                        revmat.Color.Green / (double)255,
-                                        revmat.Color.Blue / (double)255);
+                                        revmat.Color.Red / 255.0,
+                                        revmat.Color.Green / 255.0,
+                                        revmat.Color.Blue / 255.0);
                                     Garsato.ColorRGB t = new ColorRGB(transparent, transparent, transparent);
                                     mat.setDiffuse(rgb);
                                     mat.setTransmission(t);
@@ -1855,11 +1855,11 @@ namespace SYN
                                 if (catMat != null && (GetElementIdValue(catMat.Id) != -1))
                                 {
                                     matNotFound = false;
-                                    double transparent = catMat.Transparency / (double)100;
+                                    double transparent = catMat.Transparency / 100.0;
                                     Garsato.ColorRGB rgb = new Garsato.ColorRGB(
-                                        catMat.Color.Red / (double)255,
-                                        catMat.Color.Green / (double)255,
-                                        catMat.Color.Blue / (double)255);
+                                        catMat.Color.Red / 255.0,
+                                        catMat.Color.Green / 255.0,
+                                        catMat.Color.Blue / 255.0);
                                     Garsato.ColorRGB t = new ColorRGB(transparent, transparent, transparent);
                                     mat.setDiffuse(rgb);
                                     mat.setTransmission(t);
@@ -1880,11 +1880,11 @@ namespace SYN
                     Autodesk.Revit.DB.Material revmat = m_currentDocument.GetElement(materialElementId) as Autodesk.Revit.DB.Material;
                     if (revmat != null)
                     {
-                        double transparent = revmat.Transparency / (double)100;
+                        double transparent = revmat.Transparency / 100.0;
                         Garsato.ColorRGB rgb = new ColorRGB(
-                            revmat.Color.Red / (double)255,
-                            revmat.Color.Green / (double)255,
-                            revmat.Color.Blue / (double)255);
+                            revmat.Color.Red / 255.0,
+                            revmat.Color.Green / 255.0,
+                            revmat.Color.Blue / 255.0);
                         Garsato.ColorRGB t = new ColorRGB(transparent, transparent, transparent);
                         mat.setDiffuse(rgb);
                         mat.setTransmission(t);
