@@ -77,6 +77,7 @@ active|V
     Settings["s_comboResourceTypeSelectedIndex"] = 2;
     var x = Export();
     Assert.Empty(m_boxes);
+    Assert.Equal("EX_FEET", (string)x.Root.Attribute("units")); // the model's internal unit
     var root = x.Root.Element("Entity");
     Assert.Equal("House", (string)root.Attribute("Name"));
     Assert.Equal("1 0 0 0 0 1 0 0 0 0 1 0 100 200 0 1", (string)root.Attribute("Transform"));
@@ -124,6 +125,16 @@ active|V
     Assert.Equal(Result.Succeeded, Host.Execute(new RevitExportCommand(), Load(model)));
     Assert.Contains(warning, m_boxes.Single());
     Assert.False(File.Exists(m_file));
+  }
+
+  // A phase parameter names its phase and its place in the document's phase order, with or without group labels.
+  [Theory]
+  [InlineData(false, "Phase Created")]
+  [InlineData(true, "Phasing: Phase Created")]
+  public void PhasesAreWrittenWithTheirOrder(bool groups, string field) {
+    Settings["s_includeUserFieldGroup"] = groups;
+    var x = Export(House + "phase|PE|Existing\nphase|PN|New Construction\nelement|W9|Wall B|WALL|L1|0 0 0 1 1 1\nparam|Phasing|Phase Created|id|PN\n");
+    Assert.Equal("New Construction; seqNo=1", Field(Named(x, "Wall B").Single(), field));
   }
 
   // Viewpoints only for the levels ticked; Cancel in the level choice ends the command before the save dialog.

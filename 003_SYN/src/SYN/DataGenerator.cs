@@ -233,8 +233,8 @@ namespace SYN
         public override bool ImportInternal()
         {
             // Units are set before any entity is opened. Geometry and elevations are written in
-            // Revit internal units throughout.
-            SetUnits(ExternalDistanceUnitType.EX_METERS);
+            // Revit internal units (feet) throughout.
+            SetUnits(ExternalDistanceUnitType.EX_FEET);
 
             string projectName = m_ActiveDocument.Title;
             // The title takes priority. The project information name is used only when the title
@@ -2067,11 +2067,10 @@ namespace SYN
                 if (m_currentDocPhases != null &&
                     m_currentDocPhases.Size > 0)
                 {
-                    // These prefixes only match when group labels are on. In that case the name is
-                    // the group label, ".", then the parameter name, and FilterString keeps those
-                    // characters.
-                    if (name.StartsWith("PHASING.Phase Created") ||
-                        name.StartsWith("PHASING.Phase Demolished"))
+                    // The name is the parameter name, after the group label and ": " when group
+                    // labels are on.
+                    if (name.EndsWith("Phase Created") ||
+                        name.EndsWith("Phase Demolished"))
                     {
                         // The phase checks compare against the parameter's element name. "-1" is
                         // skipped so that no seqNo is appended for it.

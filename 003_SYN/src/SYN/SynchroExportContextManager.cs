@@ -63,7 +63,7 @@ namespace SYN {
         /// </summary>
         public void RunIPhotoRenderContext() {
             // Both runners open the include library before exporting and close it after; an
-            // exception skips the close, and the empty catch swallows it.
+            // exception skips the close and goes on to SaveSPFile, which reports the export failed.
             SynchroExportContext synchroExportContext = new SynchroExportContext(this);
             using (CustomExporter customExporter = new CustomExporter(m_masterDoc, synchroExportContext)) {
                 customExporter.IncludeGeometricObjects = true;
@@ -72,6 +72,7 @@ namespace SYN {
                     customExporter.Export(m_activeView);
                     m_dg.CloseIncludeLibrary();
                 } catch {
+                    throw;
                 }
             }
         }
@@ -90,6 +91,7 @@ namespace SYN {
                     customExporter.Export(m_activeView);
                     m_dg.CloseIncludeLibrary();
                 } catch {
+                    throw;
                 }
             }
         }

@@ -1,7 +1,7 @@
 // Stand-in host's model reader: builds an in-memory document from a small text file.
 // One object a line, fields split by '|', '#' starts a comment; keys name objects within the file and are their unique ids.
 //   document|title[|family]        info|project name        location|east-west|north-south|elevation|angle
-//   unit|data type|unit|factor from internal units          workset|number|name        phase|name
+//   unit|data type|unit|factor from internal units          workset|number|name        phase|key|name
 //   level|key|name|elevation        material|key|name|r g b|transparency 0-100        category|name|material key
 //   type|key|category|family|type[|material key]   (a system type)     symbol|key|... (a loadable family's type)
 //   element|key|name|type key|level key|x0 y0 z0 x1 y1 z1 (a box)[|material=key][|at=x y z[ angle]][|super=key][|hidden][|rpc (RPC content)]
@@ -47,7 +47,7 @@ namespace RevitHost
                     case "location": var p = nums(string.Join(" ", f.Skip(1))); doc.ActiveProjectLocation = new ProjectLocation { EastWest = p[0], NorthSouth = p[1], Elevation = p[2], Angle = p[3] }; break;
                     case "unit": doc.UnitOf[f[1]] = new ForgeTypeId(f[2]) { Factor = nums(f[3])[0] }; break;
                     case "workset": doc.Worksets[int.Parse(f[1])] = f[2]; break;
-                    case "phase": doc.Phases.Items.Add(new Phase { Name = f[1] }); break;
+                    case "phase": doc.Phases.Items.Add(Add(new Phase(), f[1], f[2])); break;
                     case "level": Add(new Level { Elevation = nums(f[3])[0] }, f[1], f[2]).Category = cat("Levels"); break;
                     case "material": var rgb = nums(f[3]); Add(new Material { Color = new Color((byte)rgb[0], (byte)rgb[1], (byte)rgb[2]), Transparency = int.Parse(f[4]) }, f[1], f[2]); break;
                     case "category": cat(f[1]).Material = keys[f[2]] as Material; break;
